@@ -1,0 +1,9 @@
+namespace SOLNOTRA.PelsaTo
+{
+    /// <summary>
+    /// Empty class with no members.
+    /// </summary>
+    class solnotraDomaine
+    {
+    }
+}
