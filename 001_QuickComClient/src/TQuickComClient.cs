@@ -78,7 +78,7 @@ namespace QuickComClient
                     this._FTPClient.OnDisplay -= new TFtpDisplay(this.FTPClient_OnDisplay);
                     this._FTPClient.OnError -= new TFtpDisplay(this.FTPClient_OnError);
                     this._FTPClient.OnRequestDone -= new TFtpRequestDone(this.FTPClient_OnRequestDone);
-                    this._FTPClient.OnSessionClosed -= new OverByte.Ics.TSessionClosed(this.FTPClient_OnSessionClosed);
+                    this._FTPClient.OnSessionClosed -= new Overbyte.Ics.TSessionClosed(this.FTPClient_OnSessionClosed);
                     this._FTPClient.OnProgress -= new TFtpProgress(this.FTPClient_OnProgress);
                 }
                 this._FTPClient = value;
@@ -87,7 +87,7 @@ namespace QuickComClient
                     this._FTPClient.OnDisplay += new TFtpDisplay(this.FTPClient_OnDisplay);
                     this._FTPClient.OnError += new TFtpDisplay(this.FTPClient_OnError);
                     this._FTPClient.OnRequestDone += new TFtpRequestDone(this.FTPClient_OnRequestDone);
-                    this._FTPClient.OnSessionClosed += new OverByte.Ics.TSessionClosed(this.FTPClient_OnSessionClosed);
+                    this._FTPClient.OnSessionClosed += new Overbyte.Ics.TSessionClosed(this.FTPClient_OnSessionClosed);
                     this._FTPClient.OnProgress += new TFtpProgress(this.FTPClient_OnProgress);
                 }
             }
@@ -490,7 +490,7 @@ namespace QuickComClient
                 FTPClient.ProcessMessages();
                 // Non-short-circuit '|' is used, so ControlSocket.State is read on every pass even
                 // when an earlier test is already true.
-                if (FtpEtat == TFTPEtat.ftpFinAction | FTPClient.State == TFtpState.ftpReady | FTPClient.State == TFtpState.ftpInternalReady | FTPClient.ControlSocket.State == OverByte.Ics.TSocketState.wsClosed)
+                if (FtpEtat == TFTPEtat.ftpFinAction | FTPClient.State == TFtpState.ftpReady | FTPClient.State == TFtpState.ftpInternalReady | FTPClient.ControlSocket.State == Overbyte.Ics.TSocketState.wsClosed)
                 {
                     break;
                 }
@@ -942,7 +942,7 @@ namespace QuickComClient
                 this.OnAffichageEvent(ref strTrace);
             }
             // '|' reads ControlSocket.State even when Connected is already false.
-            if (!this.FTPClient.Connected | this.FTPClient.ControlSocket.State == OverByte.Ics.TSocketState.wsClosed)
+            if (!this.FTPClient.Connected | this.FTPClient.ControlSocket.State == Overbyte.Ics.TSocketState.wsClosed)
             {
                 if (this.blnModeTrace && this.OnAffichageEvent != null)
                 {
@@ -965,7 +965,7 @@ namespace QuickComClient
             // During a data transfer request, a closed data socket also counts as a lost
             // connection.
             if (this.FTPClient.RequestType == TFtpRequest.ftpGetAsync | this.FTPClient.RequestType == TFtpRequest.ftpPutAsync | this.FTPClient.RequestType == TFtpRequest.ftpRestartGetAsync | this.FTPClient.RequestType == TFtpRequest.ftpRestartPutAsync | this.FTPClient.RequestType == TFtpRequest.ftpRestGetAsync | this.FTPClient.RequestType == TFtpRequest.ftpRestPutAsync)
-                if (this.FTPClient.DataSocket.State == OverByte.Ics.TSocketState.wsClosed)
+                if (this.FTPClient.DataSocket.State == Overbyte.Ics.TSocketState.wsClosed)
                 {
                     if (this.blnModeTrace && this.OnAffichageEvent != null)
                     {
