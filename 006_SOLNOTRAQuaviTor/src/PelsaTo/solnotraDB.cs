@@ -103,8 +103,18 @@ namespace SOLNOTRA.QuaviTor.PelsaTo
 
         private static bool _executeUpdateOrInsert(string chaineCnx, string sqlUpdate, string sqlInsert, ref Exception ex)
         {
-            // execution du sql update
-            if (_executeUpdate(chaineCnx, sqlUpdate) < 1)
+            // execution du sql update, une erreur est remontée dans ex comme pour l'insert
+            int nb;
+            try
+            {
+                nb = _executeUpdate(chaineCnx, sqlUpdate);
+            }
+            catch (Exception e)
+            {
+                ex = e;
+                return false;
+            }
+            if (nb < 1)
             {
                 // execution du sql insert
                 if (_executeSql(chaineCnx, sqlInsert, ref ex))
