@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using Borland.Delphi;
 using FluentFTP;
 using FluentFTP.Exceptions;
@@ -43,7 +44,9 @@ namespace Overbyte.Ics
 	/// The FTP client component. Each request runs at once through FluentFTP and keeps its result;
 	/// its OnRequestDone is raised by the next ProcessMessages, and no other request is accepted
 	/// until then. ErrCode is the server's reply code when the request failed (a socket error when
-	/// the server could not be reached), 0 when it succeeded.
+	/// the server could not be reached), 0 when it succeeded. A misuse (no host, not connected, a
+	/// request before the previous one is done) goes to OnError when it is assigned, otherwise it
+	/// raises FtpException; the request is then not run and no OnRequestDone follows.
 	/// </summary>
 	[TUnitName("Overbyte.Ics.FtpClient")]
 	public class TFtpClient
@@ -98,20 +101,22 @@ namespace Overbyte.Ics
 			{
 				FClient = new FluentFTP.FtpClient(HostName, UserName, PassWord, int.Parse(Port));
 				FClient.Config.DataConnectionType = Passive ? FtpDataConnectionType.AutoPassive : FtpDataConnectionType.AutoActive;
+				FClient.Config.LogUserName = true;
+				FClient.Config.LogDurations = false;
 				FClient.LegacyLogger = LogLine;
 				FClient.Connect();
 				ControlSocket.State = TSocketState.wsConnected;
-				FDirResult = FClient.GetWorkingDirectory();
+				ReadDirectory();
 			});
 		}
 
 		public void CwdAsync() => ExecRequest(TFtpRequest.ftpCwdAsync, true, () =>
 		{
 			SendCommand("CWD " + HostDirName);
-			FDirResult = FClient.GetWorkingDirectory();
+			ReadDirectory();
 		});
 
-		public void PwdAsync() => ExecRequest(TFtpRequest.ftpPwdAsync, true, () => FDirResult = FClient.GetWorkingDirectory());
+		public void PwdAsync() => ExecRequest(TFtpRequest.ftpPwdAsync, true, ReadDirectory);
 
 		/// <summary>
 		/// Writes the long listing (LIST) of HostFileName, or of the current directory when it is
@@ -120,6 +125,7 @@ namespace Overbyte.Ics
 		public void DirAsync() => ExecRequest(TFtpRequest.ftpDirAsync, true, () =>
 		{
 			FtpListItem[] items = FClient.GetListing(HostFileName, FtpListOption.ForceList);
+			if (!FClient.LastReply.Success) throw new FtpCommandException(FClient.LastReply);
 			using (StreamWriter writer = new StreamWriter(LocalFileName))
 				foreach (FtpListItem item in items) writer.WriteLine(item.Input);
 		});
@@ -129,6 +135,7 @@ namespace Overbyte.Ics
 			using (Stream source = FClient.OpenRead(HostFileName, Binary ? FtpDataType.Binary : FtpDataType.ASCII, 0, false))
 			using (Stream target = new FileStream(LocalFileName, FileMode.Create))
 				Transfer(source, target);
+			TransferReply();
 		});
 
 		public void PutAsync() => ExecRequest(TFtpRequest.ftpPutAsync, true, () =>
@@ -136,6 +143,7 @@ namespace Overbyte.Ics
 			using (Stream source = new FileStream(LocalFileName, FileMode.Open, FileAccess.Read))
 			using (Stream target = FClient.OpenWrite(HostFileName, Binary ? FtpDataType.Binary : FtpDataType.ASCII, false))
 				Transfer(source, target);
+			TransferReply();
 		});
 
 		public void DeleAsync() => ExecRequest(TFtpRequest.ftpDeleAsync, true, () => SendCommand("DELE " + HostFileName));
@@ -189,28 +197,50 @@ namespace Overbyte.Ics
 			{
 				FRequestDoneErrCode = ErrorCode(e);
 				FErrorMessage = FClient != null && FClient.LastReply.Code == FRequestDoneErrCode.ToString() ? FClient.LastReply.Code + " " + FClient.LastReply.Message : FRequestDoneErrCode + " " + e.Message;
-				if (FClient != null && !FClient.IsConnected) CloseSession(FRequestDoneErrCode);
+				if (FClient != null && (!FClient.IsConnected || !Connected)) CloseSession(FRequestDoneErrCode);
 			}
 			DataSocket.State = TSocketState.wsClosed;
 			FRequestDonePending = true;
 		}
 
-		private static ushort ErrorCode(Exception e)
+		private ushort ErrorCode(Exception e)
 		{
 			for (Exception x = e; x != null; x = x.InnerException)
 			{
 				if (x is FtpCommandException cmd && ushort.TryParse(cmd.CompletionCode, out ushort code)) return code;
 				if (x is SocketException socket) return (ushort)socket.SocketErrorCode;
 				if (x is TimeoutException) return (ushort)SocketError.TimedOut;
+				if (x is OperationCanceledException) return 426;
 			}
-			// A local file that cannot be opened, as for a file the server refuses; anything else
-			// ends the transfer.
-			return (ushort)(e is IOException || e is UnauthorizedAccessException ? 550 : 426);
+			// Before the session is open nothing tells more than that the server could not be
+			// reached. A local file that cannot be opened counts as a file the server refuses;
+			// anything else ends the transfer.
+			if (!Connected) return (ushort)SocketError.ConnectionRefused;
+			return (ushort)(e is FileNotFoundException || e is DirectoryNotFoundException || e is UnauthorizedAccessException ? 550 : 426);
 		}
 
-		private void SendCommand(string Cmd)
+		private FtpReply SendCommand(string Cmd)
 		{
 			FtpReply reply = FClient.Execute(Cmd);
+			if (!reply.Success) throw new FtpCommandException(reply);
+			return reply;
+		}
+
+		/// <summary>
+		/// Asks the server for the current directory (PWD) and keeps it in DirResult.
+		/// </summary>
+		private void ReadDirectory()
+		{
+			Match name = Regex.Match(SendCommand("PWD").Message, "\"((?:[^\"]|\"\")*)\"");
+			if (name.Success) FDirResult = name.Groups[1].Value.Replace("\"\"", "\"");
+		}
+
+		/// <summary>
+		/// Reads the server's reply that ends a transfer (226 when the data arrived whole).
+		/// </summary>
+		private void TransferReply()
+		{
+			FtpReply reply = FClient.GetReply();
 			if (!reply.Success) throw new FtpCommandException(reply);
 		}
 
@@ -230,7 +260,7 @@ namespace Overbyte.Ics
 				count += read;
 				bool abort = false;
 				if (OnProgress != null) OnProgress(this, count, ref abort);
-				if (abort) throw new FtpCommandException("426", "Transfer aborted");
+				if (abort) throw new OperationCanceledException("Transfer aborted");
 			}
 		}
 
@@ -247,9 +277,6 @@ namespace Overbyte.Ics
 			if (wasConnected && OnSessionClosed != null) OnSessionClosed(this, ErrCode);
 		}
 
-		/// <summary>
-		/// A misuse goes to OnError when it is assigned, otherwise it raises FtpException.
-		/// </summary>
 		private void HandleError(string Msg)
 		{
 			if (OnError == null) throw new FtpException(Msg);
@@ -261,11 +288,14 @@ namespace Overbyte.Ics
 		/// </summary>
 		private void LogLine(FtpTraceLevel Level, string Msg)
 		{
-			string line;
-			if (Msg.StartsWith("Command:")) line = "> " + Msg.Substring(8).Trim();
-			else if (Msg.StartsWith("Response:")) line = "< " + Msg.Substring(9).Trim();
-			else return;
-			if (OnDisplay != null) OnDisplay(this, ref line);
+			foreach (string text in Msg.Split('\n'))
+			{
+				string line;
+				if (text.StartsWith("Command:")) line = "> " + text.Substring(8).Trim();
+				else if (text.StartsWith("Response:")) line = "< " + text.Substring(9).Trim();
+				else continue;
+				if (OnDisplay != null) OnDisplay(this, ref line);
+			}
 		}
 	}
 }
