@@ -271,11 +271,12 @@ namespace SOLNOTRA.RenroDex
 
                 foreach (PropertyInfo p in props)
                 {
-                    if (p.GetValue(o1, null) != null || p.GetValue(o2, null) != null)
+                    PropertyInfo p2 = o2.GetType().GetProperty(p.Name);
+                    if (p.GetValue(o1, null) != null || p2.GetValue(o2, null) != null)
                     {
-                        if (p.GetValue(o1, null) == null || p.GetValue(o2, null) == null)
+                        if (p.GetValue(o1, null) == null || p2.GetValue(o2, null) == null)
                             return false;
-                        if (!p.GetValue(o1, null).Equals(p.GetValue(o2, null)))
+                        if (!p.GetValue(o1, null).Equals(p2.GetValue(o2, null)))
                             return false;
                     }
                 }
@@ -301,9 +302,10 @@ namespace SOLNOTRA.RenroDex
                 foreach (String l in _listPK)
                 {
                     PropertyInfo oInfo1 = o1.GetType().GetProperty(l.ToString());
-                    if (oInfo1.GetValue(o1, null) == null && oInfo1.GetValue(o2, null) == null) return 0;
+                    PropertyInfo oInfo2 = o2.GetType().GetProperty(l.ToString());
+                    if (oInfo1.GetValue(o1, null) == null && oInfo2.GetValue(o2, null) == null) continue;
                     IComparable rp1 = (IComparable)oInfo1.GetValue(o1, null);
-                    IComparable rp2 = (IComparable)oInfo1.GetValue(o2, null);
+                    IComparable rp2 = (IComparable)oInfo2.GetValue(o2, null);
                     i = rp1.CompareTo(rp2);
                     if (i != 0) return i;
                 }
@@ -345,11 +347,11 @@ namespace SOLNOTRA.RenroDex
             foreach (String l in _listPK)
             {
                 PropertyInfo oInfo1 = x.GetType().GetProperty(l.ToString());
-                PropertyInfo oInfo2 = x.GetType().GetProperty(l.ToString());
+                PropertyInfo oInfo2 = y.GetType().GetProperty(l.ToString());
                 oInfo1.GetValue(x, null);
                 oInfo2.GetValue(y, null);
                 IComparable rp1 = (IComparable)oInfo1.GetValue(x, null);
-                IComparable rp2 = (IComparable)oInfo1.GetValue(y, null);
+                IComparable rp2 = (IComparable)oInfo2.GetValue(y, null);
 
                 rc = rp1.CompareTo(rp2);
                 if (rc != 0) return rc;

@@ -480,6 +480,8 @@ namespace SOLNOTRA.QuaviTor.PelsaTo
                 case SqlDbType.Date:
                     val = solnotraChaine.FormatDb(obj, true);
                     break;
+                case SqlDbType.SmallDateTime:
+                case SqlDbType.UniqueIdentifier:
                 case SqlDbType.DateTime:
                     val = solnotraChaine.FormatDb(obj, true);
                     break;

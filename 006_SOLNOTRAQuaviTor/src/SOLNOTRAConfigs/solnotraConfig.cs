@@ -124,6 +124,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAConfigs
             {
                 string          line;
                 int             sectionIndex             = 0;
+                int             i                        = 0;
                 bool            pasSection               = false;
 
                 string[] fichier = File.ReadAllLines( _nomFichierComplet );
@@ -134,7 +135,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAConfigs
                 
                 if( fichier != null && fichier.Length > 0 )
                 {
-                    for( int i = 0; i < fichier.Length; i++ )
+                    for( i = 0; i < fichier.Length; i++ )
                     {
                         line = fichier[ i ];
 
@@ -173,6 +174,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAConfigs
                             }
                         }
                     }
+                    // The loop ends without writing when the section closes the file with no entry after it.
+                    if( pasSection && i == fichier.Length ) _inserrerLigne( sectionIndex + 1, parametre + "=" + valeur, ref fichier );
                 }
 
                 // Covers a missing section and also an empty or all-blank file.

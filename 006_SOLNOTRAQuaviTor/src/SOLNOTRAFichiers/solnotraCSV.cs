@@ -103,7 +103,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
                 var nextRow = new Regex(
             string.Format(@"
                     # Parse CVS line. Capture next value in named group: 'val'
-                    \s*                      # Ignore leading whitespace.
+                    (?<=^|{0})\s*             # Start of line or after a separator, then ignore leading whitespace.
                     (?:                      # Group of value alternatives.
                       {1}                     # Either a double quoted string,
                       (?<val>                # Capture contents between quotes.

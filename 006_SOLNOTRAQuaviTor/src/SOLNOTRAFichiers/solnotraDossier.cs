@@ -129,33 +129,33 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
                         try {
                             // => Event
                             if (logHandler != null) {
-                                logHandler("[solnotraDossier]        Compression : " + _dossier + "\\" + unFichier + " vers " + lStrPathCible + "\\" + unFichier + ".zip", solnotraParams.StatutLigneFichierLog.None);
+                                logHandler("[solnotraDossier]        Compression : " + _dossier + Path.DirectorySeparatorChar + unFichier + " vers " + lStrPathCible + Path.DirectorySeparatorChar + unFichier + ".zip", solnotraParams.StatutLigneFichierLog.None);
                             }
 
                             // Without a handler, compression mode copies nothing at all, though
                             // the log line above was already written.
                             if (zipCompressionHandler != null) {
                                 // Appel la méthode spécifiée via l'event
-                                zipCompressionHandler(_dossier + "\\" + unFichier + "", lStrPathCible + "\\" + unFichier + ".zip");
+                                zipCompressionHandler(_dossier + Path.DirectorySeparatorChar + unFichier + "", lStrPathCible + Path.DirectorySeparatorChar + unFichier + ".zip");
                             }
 
                         }
                         catch (Exception e) {
-                            throw new Exception("[solnotraDossier] _sauvegarderFichiersDuDossier() > Echec de compression du fichier : " + _dossier + "\\" + unFichier + " vers " + lStrPathCible + "\\" + unFichier + ".zip", e);
+                            throw new Exception("[solnotraDossier] _sauvegarderFichiersDuDossier() > Echec de compression du fichier : " + _dossier + Path.DirectorySeparatorChar + unFichier + " vers " + lStrPathCible + Path.DirectorySeparatorChar + unFichier + ".zip", e);
                         }
                     }
                     else {
                         try {
                             // => Event
                             if (logHandler != null) {
-                                logHandler("[solnotraDossier]        Copie : " + _dossier + "\\" + unFichier + " vers " + lStrPathCible + "\\" + unFichier, solnotraParams.StatutLigneFichierLog.None);
+                                logHandler("[solnotraDossier]        Copie : " + _dossier + Path.DirectorySeparatorChar + unFichier + " vers " + lStrPathCible + Path.DirectorySeparatorChar + unFichier, solnotraParams.StatutLigneFichierLog.None);
                             }
 
                             // Overwrites an existing file of the same name in the target.
-                            File.Copy(_dossier + "\\" + unFichier, lStrPathCible + "\\" + unFichier, true);
+                            File.Copy(_dossier + Path.DirectorySeparatorChar + unFichier, lStrPathCible + Path.DirectorySeparatorChar + unFichier, true);
                         }
                         catch (Exception e) {
-                            throw new Exception("[solnotraDossier] _sauvegarderFichiersDuDossier() > Echec de copie du fichier : " + _dossier + "\\" + unFichier + " vers " + lStrPathCible + "\\" + unFichier, e);
+                            throw new Exception("[solnotraDossier] _sauvegarderFichiersDuDossier() > Echec de copie du fichier : " + _dossier + Path.DirectorySeparatorChar + unFichier + " vers " + lStrPathCible + Path.DirectorySeparatorChar + unFichier, e);
                         }
                     }
                 } //__foreach

@@ -42,7 +42,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             if (_cheminFichierComplet.Trim().Length == 0) {
                 // With no path, the log goes in the current directory under a start-time name,
                 // e.g. 20240315_143005.log.
-                _cheminFichierComplet = Environment.CurrentDirectory + "\\" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".log";
+                _cheminFichierComplet = Environment.CurrentDirectory + Path.DirectorySeparatorChar + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".log";
             }
             else
             // Path relatif vers absolu

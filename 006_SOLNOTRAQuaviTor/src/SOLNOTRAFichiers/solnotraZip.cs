@@ -163,8 +163,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers
 
         private static string _cheminEntree(string repertoireCible, string nomEntree)
         {
-            string repertoireBase = Path.GetFullPath(repertoireCible + @"\");
-            string chemin = Path.GetFullPath(repertoireCible + @"\" + nomEntree);
+            string repertoireBase = Path.GetFullPath(repertoireCible + Path.DirectorySeparatorChar);
+            string chemin = Path.GetFullPath(repertoireCible + Path.DirectorySeparatorChar + nomEntree);
             if (!chemin.StartsWith(repertoireBase, StringComparison.OrdinalIgnoreCase))
             {
                 throw new IOException("Entrée d'archive hors du répertoire cible : " + nomEntree);
