@@ -15,7 +15,6 @@ namespace QuickComClient
     [OptionText()]
     public partial class TQuickComClient : IMyInterface
     {
-        [OptionText()]
         private delegate void TSyncCmd();
 
         [OptionText()]
@@ -36,14 +35,12 @@ namespace QuickComClient
             }
         }
 
-        [OptionText()]
         private enum TFTPEtat : int
         {
             ftpEnCours = 0,
             ftpFinAction = 1
         }
 
-        [OptionText()]
         private enum TFTPModeTransfert : int
         {
             ftpEnvoi = 0,
@@ -433,7 +430,7 @@ namespace QuickComClient
         {
             get
             {
-                return FTPClient.RequestType;
+                return (TFtpRequeteType)Enum.Parse(typeof(TFtpRequeteType), FTPClient.RequestType.ToString());
             }
         }
 
@@ -1605,17 +1602,16 @@ namespace QuickComClient
                 if (Operators.CompareString(Conversions.ToString(strBuffer[intCounter]), "<", true) == 0)
                 {
                     clsInfo.IsRepertoire = true;
-                    // Skips past the "<DIR>" tag. A folder therefore keeps an empty Taille.
+                    // Skips past the "<DIR>" tag. A folder therefore keeps the default Taille "0".
                     intCounter = checked(intCounter + 6);
                 }
                 else
                     clsInfo.IsRepertoire = false;
                 //BOUCLEX
-                do
+                while (Operators.CompareString(Conversions.ToString(strBuffer[intCounter]), " ", true) == 0)
                 {
                     intCounter = checked(intCounter + 1);
                 }
-                while (Operators.CompareString(Conversions.ToString(strBuffer[intCounter]), " ", true) == 0);
                 if (!clsInfo.IsRepertoire)
                 {
                     //BOUCLEX
