@@ -88,7 +88,8 @@ namespace Overbyte.Ics
 		public TFtpState State => FRequestDonePending ? TFtpState.ftpWaitingResponse : Connected ? TFtpState.ftpReady : TFtpState.ftpNotConnected;
 
 		/// <summary>
-		/// Opens the session and logs in, then reads the current directory into DirResult.
+		/// Opens the session and logs in, then reads the current directory into DirResult. A session
+		/// still open is closed first.
 		/// </summary>
 		public void ConnectAsync()
 		{
@@ -99,6 +100,7 @@ namespace Overbyte.Ics
 			}
 			ExecRequest(TFtpRequest.ftpConnectAsync, false, () =>
 			{
+				if (FClient != null) CloseSession(0);
 				FClient = new FluentFTP.FtpClient(HostName, UserName, PassWord, int.Parse(Port));
 				FClient.Config.DataConnectionType = Passive ? FtpDataConnectionType.AutoPassive : FtpDataConnectionType.AutoActive;
 				FClient.Config.LogUserName = true;
