@@ -317,6 +317,7 @@ namespace SqlServerStandIn
                     : new ErreurSql(208, "Invalid object name '" + x.Groups[1].Value + "'.");
             if ((x = Regex.Match(m, @"no such column: ([^'\s]+)")).Success) return new ErreurSql(207, "Invalid column name '" + x.Groups[1].Value.Split('.').Last() + "'.");
             if ((x = Regex.Match(m, @"(?:table|index) (\S+) already exists")).Success) return new ErreurSql(2714, "There is already an object named '" + x.Groups[1].Value.Trim('"') + "' in the database.");
+            if ((x = Regex.Match(m, @"no such function: (\w+)")).Success) return new ErreurSql(195, "'" + x.Groups[1].Value + "' is not a recognized built-in function name.", 15);
             if ((x = Regex.Match(m, "near \"([^\"]*)\": syntax error")).Success) return new ErreurSql(102, "Incorrect syntax near '" + x.Groups[1].Value + "'.", 15);
             if (m.Contains("syntax error") || m.Contains("incomplete input")) return new ErreurSql(102, "Incorrect syntax near '" + l[l.Count - 1].T + "'.", 15);
             return new ErreurSql(50000, m);
@@ -338,6 +339,7 @@ namespace SqlServerStandIn
         {
             if (trans == null) throw new ErreurSql(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
             trans.Rollback(); trans.Dispose(); trans = null;
+            version = -1; versionIs = -2;
         }
 
         public void Dispose()

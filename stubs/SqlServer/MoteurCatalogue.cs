@@ -118,7 +118,7 @@ namespace SqlServerStandIn
                         c.NonNul ? "NO" : "YES", b, lon, pre, ech);
                 }
             }
-            versionIs = version;
+            versionIs = trans == null ? version : -2;
         }
 
         void Inserer(string vue, params object[] valeurs)

@@ -299,10 +299,10 @@ namespace SqlServerStandIn
                     l[i] = new Jeton(TexteDate(l[i].T), 's');
             if (l.Count < 4 || !l[0].Est("insert")) return;
             int t = l[1].Est("into") ? 2 : 1, o = t + 1;
-            if (o >= l.Count || l[o].T != "(") return;
-            int fo = Fermante(l, o);
-            var cols = Virgules(l, o + 1, fo);
             var table = Colonnes(l[t].T);
+            if (o >= l.Count || table == null) return;
+            int fo = l[o].T == "(" ? Fermante(l, o) : o - 1;
+            var cols = l[o].T == "(" ? Virgules(l, o + 1, fo) : table.Select(c => new List<Jeton> { new Jeton(c.Nom, 'i') }).ToList();
             for (int v = fo + 1; v + 1 < l.Count && l.Skip(fo + 1).Take(v - fo).Any(x => x.Est("values")); v++)
             {
                 if (l[v].T != "(") continue;
@@ -311,7 +311,7 @@ namespace SqlServerStandIn
                 for (int c = 0; c < vals.Count; k += vals[c].Count + 1, c++)
                 {
                     if (c >= cols.Count || vals[c].Count != 1 || vals[c][0].K != 's' || cols[c].Count != 1) continue;
-                    var col = table?.FirstOrDefault(x => x.Nom.Equals(cols[c][0].T, StringComparison.OrdinalIgnoreCase));
+                    var col = table.FirstOrDefault(x => x.Nom.Equals(cols[c][0].T, StringComparison.OrdinalIgnoreCase));
                     if (col != null && EstDate(col.Type)) l[k] = new Jeton(TexteDate(l[k].T), 's');
                 }
                 v = fv;
