@@ -21,9 +21,9 @@ namespace SqlServerStandIn
         public Moteur(string fichierBase)
         {
             catalogue = Path.GetFileNameWithoutExtension(fichierBase);
-            cnx = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = fichierBase, DefaultTimeout = 60, Pooling = false }.ToString());
+            cnx = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = fichierBase, DefaultTimeout = 20, Pooling = false }.ToString());
             cnx.Open();
-            Faire("PRAGMA busy_timeout=60000");
+            Faire("PRAGMA busy_timeout=20000");
             Faire("PRAGMA journal_mode=WAL");
             cnx.CreateFunction("year", (object d) => Nul(d) ? null : (object)LireDate(Convert.ToString(d, Inv)).Year);
             cnx.CreateFunction("getdate", () => DateTime.Now.ToString(FormatDate, Inv));
@@ -188,7 +188,9 @@ namespace SqlServerStandIn
                     if (t == null) return null;
                     if (Base(t) == "tinyint" || Base(t) == "smallint") return "int";
                     return Base(t) == "decimal" || Base(t) == "numeric" ? "decimal(38," + Echelle(t) + ")" : t;
-                case "coalesce": case "ifnull": return args.Select(a => Inferer(a, vars)).FirstOrDefault(x => x != null);
+                case "ifnull": return Inferer(args[0], vars);
+                case "coalesce": // the type of highest precedence
+                    return args.Select(a => Inferer(a, vars)).Where(x => x != null).OrderBy(x => Array.IndexOf(Precedence, Base(x)) & int.MaxValue).FirstOrDefault();
                 case "cast": t = TypeCast(e, 1, e.Count - 1); return t.Contains("(") ? t : EstTexte(t) ? t + "(30)" : t;
                 case "ts_convert": return e[2].T;
                 case "replace": case "upper": case "lower": case "ltrim": case "rtrim": case "substring":
@@ -196,6 +198,9 @@ namespace SqlServerStandIn
             }
             return null;
         }
+
+        static readonly string[] Precedence = { "datetime2", "datetime", "smalldatetime", "date", "float", "real", "decimal", "numeric", "money", "smallmoney",
+            "bigint", "int", "smallint", "tinyint", "bit", "ntext", "text", "uniqueidentifier", "nvarchar", "nchar", "varchar", "char" };
 
         static int Echelle(string type)
         {
@@ -311,6 +316,7 @@ namespace SqlServerStandIn
                 case 2067: return new ErreurSql(2601, "Cannot insert duplicate key row in object 'dbo." + table + "' with unique index '" + table + "'.", 14);
                 case 1299: return new ErreurSql(515, "Cannot insert the value NULL into column '" + c.Groups[2].Value + "', table '" + catalogue + ".dbo." + table + "'; column does not allow nulls. " + l[0].T.ToUpperInvariant() + " fails.");
             }
+            if (e.SqliteErrorCode == 5 || e.SqliteErrorCode == 6) return new ErreurSql(1222, "Lock request time out period exceeded.");
             Match x;
             if ((x = Regex.Match(m, @"no such table: (?:\w+\.)?([^'\s]+)")).Success)
                 return l[0].Est("drop") ? new ErreurSql(3701, "Cannot drop the table '" + x.Groups[1].Value + "', because it does not exist or you do not have permission.", 11)
