@@ -25,8 +25,6 @@ namespace SOLNOTRA.RalraTec
         /// The target application matters in one place only: for QO, an edition with no layout name
         /// falls back to the standard QO layout.
         /// </summary>
-        public enum AppCible { SCJR = 0, QO = 1};
-
         public AppCible ApplicationCible { get; set; }
 
 
@@ -353,7 +351,7 @@ namespace SOLNOTRA.RalraTec
                 cls.AfficherTailleSansAutorisation = _afficherTailleSansAutorisation;
                 cls.ApplicationCible = this.ApplicationCible;
 
-                // Only QO gets a fallback. For SCJR an empty layout name matches no case, so
+                // Only QO gets a fallback. For SW an empty layout name matches no case, so
                 // RptClient keeps the value cReportData starts with, and the class lookup below
                 // uses an empty name.
                 if (ApplicationCible == AppCible.QO && ediNom == string.Empty)

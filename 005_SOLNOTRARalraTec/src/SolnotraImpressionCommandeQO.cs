@@ -1,5 +1,4 @@
 using SOLNOTRA.QuaviTor;
-using SOLNOTRA.SolnotraConstantes;
 using SOLNOTRA.RalraTec.Binding;
 using System;
 
@@ -69,7 +68,7 @@ namespace SOLNOTRA.RalraTec
             // The target application is always QO. That is how the shared printer tells this entry
             // point apart from other callers. The result and the ex argument come straight from
             // ImprimerCommande.
-            return solnotraImpC.ImprimerCommande(SolnotraConstantes.SolnotraConstAppNom.AppCible.QO, idCommande, idDomaineEdition, ref ex, filtreDelaiYYYYMM);
+            return solnotraImpC.ImprimerCommande(AppCible.QO, idCommande, idDomaineEdition, ref ex, filtreDelaiYYYYMM);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SOLNOTRA.QuaviTor;
+using SOLNOTRAFormat = SOLNOTRA.QuaviTor.SOLNOTRAFormat;
 
 namespace SOLNOTRA.RalraTec.Binding {
     /// <summary>

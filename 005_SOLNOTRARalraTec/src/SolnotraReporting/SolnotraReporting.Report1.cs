@@ -7,6 +7,44 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
 {
     public partial class rptCommandeSelviRia : Telerik.Reporting.Report
     {
+        public rptCommandeSelviRia()
+        {
+            //
+            // Required for telerik Reporting designer support
+            //
+            InitializeComponent();
+        }
+
+        public static string Traduction(string libelle, bool Maj = false)
+        {
+            return SOLNOTRA.RalraTec.WorkClass.Traduction.GetTraduction(libelle, Maj);
+        }
+
+        public static string GetLogo()
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetLogoReport();
+        }
+
+        public static string GetVignette(string fileName)
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetVignette(fileName);
+        }
+
+        public static string GetLibellePiedPage()
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetLibellePiedPage();
+        }
+
+        /// <summary>
+        /// Price cells of the size grid: the value is written (two decimals) only for a size the
+        /// client is authorised to order; other sizes stay blank.
+        /// </summary>
+        public static string FormatData(object value, object skuAutorisation)
+        {
+            if (value == null || skuAutorisation == null || !System.Convert.ToBoolean(skuAutorisation)) return "";
+            return System.Convert.ToDecimal(value).ToString("N2", new System.Globalization.CultureInfo("fr"));
+        }
+
         /// <summary>
         /// Builds the report layout; the InitializeComponentPart2 to Part5 calls at the end
         /// complete it.
@@ -741,5 +779,221 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.InitializeComponentPart4();
             this.InitializeComponentPart5();
         }
+
+        private Telerik.Reporting.Panel panel4;
+        private Telerik.Reporting.TextBox textBox182;
+        private Telerik.Reporting.TextBox textBox177;
+        private Telerik.Reporting.TextBox textBox176;
+        private Telerik.Reporting.TextBox textBox175;
+        private Telerik.Reporting.TextBox textBox50;
+        private Telerik.Reporting.TextBox textBox190;
+        private Telerik.Reporting.GroupFooterSection groupFooterSection;
+        private Telerik.Reporting.Table table14;
+        private Telerik.Reporting.Panel panel3;
+        private Telerik.Reporting.Table table10;
+        private Telerik.Reporting.TextBox textBox33;
+        private Telerik.Reporting.TextBox textBox63;
+        private Telerik.Reporting.TextBox textBox128;
+        private Telerik.Reporting.Table table6;
+        private Telerik.Reporting.Panel panel8;
+        private Telerik.Reporting.Table table8;
+        private Telerik.Reporting.PictureBox pictureBox5;
+        private Telerik.Reporting.TextBox textBox130;
+        private Telerik.Reporting.GroupHeaderSection groupHeaderSection;
+        private Telerik.Reporting.Crosstab crosstab9;
+        private Telerik.Reporting.TextBox textBox183;
+        private Telerik.Reporting.TextBox textBox106;
+        private Telerik.Reporting.TextBox textBox72;
+        private Telerik.Reporting.TextBox textBox75;
+        private Telerik.Reporting.TextBox textBox53;
+        private Telerik.Reporting.DetailSection detail;
+        private Telerik.Reporting.Table table15;
+        private Telerik.Reporting.TextBox textBox151;
+        private Telerik.Reporting.TextBox textBox155;
+        private Telerik.Reporting.TextBox textBox169;
+        private Telerik.Reporting.TextBox textBox171;
+        private Telerik.Reporting.Table table16;
+        private Telerik.Reporting.Table table20;
+        private Telerik.Reporting.Crosstab crosstab8;
+        private Telerik.Reporting.Panel panel12;
+        private Telerik.Reporting.Crosstab crosstab10;
+        private Telerik.Reporting.TextBox textBox186;
+        private Telerik.Reporting.Table table18;
+        private Telerik.Reporting.TextBox textBox188;
+        private Telerik.Reporting.Panel panel13;
+        private Telerik.Reporting.Crosstab crosstab12;
+        private Telerik.Reporting.TextBox textBox189;
+        private Telerik.Reporting.Panel panel14;
+        private Telerik.Reporting.Table table19;
+        private Telerik.Reporting.TextBox textBox191;
+        private Telerik.Reporting.Table table24;
+        private Telerik.Reporting.TextBox textBox196;
+        private Telerik.Reporting.Table table22;
+        private Telerik.Reporting.TextBox textBox194;
+        private Telerik.Reporting.TextBox textBox192;
+        private Telerik.Reporting.Panel panel5;
+        private Telerik.Reporting.TextBox textBox37;
+        private Telerik.Reporting.TextBox textBox173;
+        private Telerik.Reporting.TextBox textBox195;
+        private Telerik.Reporting.Panel panel7;
+        private Telerik.Reporting.PictureBox pictureBox3;
+        private Telerik.Reporting.Panel panel6;
+        private Telerik.Reporting.TextBox textBox157;
+        private Telerik.Reporting.TextBox textBox178;
+        private Telerik.Reporting.TextBox textBox193;
+        private Telerik.Reporting.TextBox textBox127;
+        private Telerik.Reporting.TextBox textBox122;
+        private Telerik.Reporting.TextBox textBox109;
+        private Telerik.Reporting.TextBox textBox96;
+        private Telerik.Reporting.TextBox textBox111;
+        private Telerik.Reporting.TextBox textBox104;
+        private Telerik.Reporting.TextBox textBox51;
+        private Telerik.Reporting.TextBox textBox48;
+        private Telerik.Reporting.TextBox textBox46;
+        private Telerik.Reporting.TextBox textBox9;
+        private Telerik.Reporting.TextBox textBox36;
+        private Telerik.Reporting.TextBox textBox69;
+        private Telerik.Reporting.TextBox textBox73;
+        private Telerik.Reporting.TextBox textBox77;
+        private Telerik.Reporting.TextBox textBox54;
+        private Telerik.Reporting.TextBox textBox23;
+        private Telerik.Reporting.TextBox textBox4;
+        private Telerik.Reporting.TextBox textBox6;
+        private Telerik.Reporting.TextBox textBox12;
+        private Telerik.Reporting.TextBox textBox5;
+        private Telerik.Reporting.TextBox textBox13;
+        private Telerik.Reporting.TextBox textBox2;
+        private Telerik.Reporting.TextBox textBox8;
+        private Telerik.Reporting.TextBox textBox14;
+        private Telerik.Reporting.TextBox textBox11;
+        private Telerik.Reporting.TextBox textBox7;
+        private Telerik.Reporting.TextBox textBox18;
+        private Telerik.Reporting.PageFooterSection pageFooterSection1;
+        private Telerik.Reporting.TextBox textBox38;
+        private Telerik.Reporting.ReportHeaderSection reportHeaderSection1;
+        private Telerik.Reporting.Table table7;
+        private Telerik.Reporting.PictureBox pictureBox1;
+        private Telerik.Reporting.Table table2;
+        private Telerik.Reporting.TextBox textBox26;
+        private Telerik.Reporting.TextBox textBox45;
+        private Telerik.Reporting.TextBox textBox62;
+        private Telerik.Reporting.TextBox textBox42;
+        private Telerik.Reporting.TextBox textBox29;
+        private Telerik.Reporting.TextBox textBox43;
+        private Telerik.Reporting.TextBox textBox124;
+        private Telerik.Reporting.TextBox textBox125;
+        private Telerik.Reporting.TextBox textBox126;
+        private Telerik.Reporting.Table table1;
+        private Telerik.Reporting.TextBox textBox39;
+        private Telerik.Reporting.TextBox textBox108;
+        private Telerik.Reporting.Table table5;
+        private Telerik.Reporting.TextBox textBox31;
+        private Telerik.Reporting.TextBox textBox66;
+        private Telerik.Reporting.TextBox textBox118;
+        private Telerik.Reporting.TextBox textBox121;
+        private Telerik.Reporting.TextBox textBox129;
+        private Telerik.Reporting.TextBox textBox134;
+        private Telerik.Reporting.Table table11;
+        private Telerik.Reporting.TextBox textBox135;
+        private Telerik.Reporting.TextBox textBox145;
+        private Telerik.Reporting.TextBox textBox147;
+        private Telerik.Reporting.TextBox textBox149;
+        private Telerik.Reporting.TextBox textBox150;
+        private Telerik.Reporting.TextBox textBox152;
+        private Telerik.Reporting.TextBox textBox76;
+        private Telerik.Reporting.TextBox textBox19;
+        private Telerik.Reporting.TextBox textBox21;
+        private Telerik.Reporting.TextBox textBox15;
+        private Telerik.Reporting.TextBox textBox22;
+        private Telerik.Reporting.TextBox textBox1;
+        private System.Data.DataTable DataGeneral;
+        private System.Data.DataColumn idCommande;
+        private System.Data.DataColumn listeArticle;
+        private Telerik.Reporting.TextBox textBox27;
+        private Telerik.Reporting.TextBox textBox28;
+        private Telerik.Reporting.Table table3;
+        private Telerik.Reporting.TextBox textBox35;
+        private Telerik.Reporting.TextBox textBox40;
+        private Telerik.Reporting.TextBox textBox79;
+        private Telerik.Reporting.TextBox textBox60;
+        private Telerik.Reporting.TextBox textBox88;
+        private Telerik.Reporting.TextBox textBox70;
+        private Telerik.Reporting.TextBox textBox58;
+        private Telerik.Reporting.TextBox textBox56;
+        private Telerik.Reporting.TextBox textBox94;
+        private Telerik.Reporting.TextBox textBox105;
+        private Telerik.Reporting.TextBox textBox112;
+        private Telerik.Reporting.TextBox textBox10;
+        private Telerik.Reporting.PictureBox pictureBox4;
+        private Telerik.Reporting.TextBox textBox91;
+        private Telerik.Reporting.TextBox textBox93;
+        private Telerik.Reporting.TextBox textBox87;
+        private Telerik.Reporting.TextBox textBox84;
+        private Telerik.Reporting.TextBox textBox83;
+        private Telerik.Reporting.TextBox textBox81;
+        private Telerik.Reporting.TextBox textBox86;
+        private Telerik.Reporting.TextBox textBox80;
+        private Telerik.Reporting.TextBox textBox25;
+        private Telerik.Reporting.TextBox textBox24;
+        private Telerik.Reporting.TextBox textBox20;
+        private Telerik.Reporting.TextBox textBox16;
+        private Telerik.Reporting.TextBox textBox17;
+        private Telerik.Reporting.TextBox textBox115;
+        private Telerik.Reporting.TextBox textBox44;
+        private Telerik.Reporting.TextBox textBox123;
+        private Telerik.Reporting.TextBox textBox65;
+        private Telerik.Reporting.TextBox textBox71;
+        private Telerik.Reporting.TextBox textBox3;
+        private Telerik.Reporting.TextBox textBox92;
+        private Telerik.Reporting.Panel panel2;
+        private Telerik.Reporting.TextBox textBox49;
+        private Telerik.Reporting.TextBox textBox52;
+        private Telerik.Reporting.TextBox textBox68;
+        private Telerik.Reporting.TextBox textBox74;
+        private Telerik.Reporting.TextBox textBox95;
+        private Telerik.Reporting.TextBox textBox101;
+        private Telerik.Reporting.TextBox textBox89;
+        private Telerik.Reporting.TextBox textBox102;
+        private Telerik.Reporting.TextBox textBox32;
+        private Telerik.Reporting.TextBox textBox82;
+        private Telerik.Reporting.TextBox textBox30;
+        private Telerik.Reporting.TextBox textBox100;
+        private Telerik.Reporting.List list2;
+        private Telerik.Reporting.Panel panel1;
+        private Telerik.Reporting.TextBox textBox85;
+        private Telerik.Reporting.TextBox textBox99;
+        private Telerik.Reporting.TextBox textBox90;
+        private Telerik.Reporting.TextBox textBox97;
+        private Telerik.Reporting.TextBox textBox98;
+        private Telerik.Reporting.TextBox textBox103;
+        private Telerik.Reporting.TextBox textBox116;
+        private Telerik.Reporting.TextBox textBox107;
+        private Telerik.Reporting.TextBox textBox113;
+        private Telerik.Reporting.TextBox textBox110;
+        private Telerik.Reporting.TextBox textBox114;
+        private Telerik.Reporting.TextBox textBox119;
+        private Telerik.Reporting.TextBox textBox120;
+        private Telerik.Reporting.TextBox textBox136;
+        private Telerik.Reporting.TextBox textBox180;
+        private Telerik.Reporting.TextBox textBox146;
+        private Telerik.Reporting.TextBox textBox153;
+        private Telerik.Reporting.TextBox textBox154;
+        private Telerik.Reporting.TextBox textBox165;
+        private Telerik.Reporting.TextBox textBox170;
+        private Telerik.Reporting.TextBox textBox184;
+        private Telerik.Reporting.TextBox textBox172;
+        private Telerik.Reporting.TextBox textBox185;
+        private Telerik.Reporting.TextBox textBox41;
+        private Telerik.Reporting.TextBox textBox47;
+        private Telerik.Reporting.TextBox textBox55;
+        private Telerik.Reporting.TextBox textBox57;
+        private Telerik.Reporting.TextBox textBox78;
+        private Telerik.Reporting.TextBox textBox117;
+        private Telerik.Reporting.TextBox textBox131;
+        private Telerik.Reporting.TextBox textBox34;
+        private Telerik.Reporting.TextBox textBox59;
+        private Telerik.Reporting.TextBox textBox61;
+        private Telerik.Reporting.TextBox textBox64;
+        private Telerik.Reporting.TextBox textBox67;
     }
 }

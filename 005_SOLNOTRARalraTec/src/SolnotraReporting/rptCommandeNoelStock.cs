@@ -2,6 +2,34 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
 {
     partial class rptCommandeNoelStock
     {
+        public rptCommandeNoelStock()
+        {
+            //
+            // Required for telerik Reporting designer support
+            //
+            InitializeComponent();
+        }
+
+        public static string Traduction(string libelle, bool Maj)
+        {
+            return SOLNOTRA.RalraTec.WorkClass.Traduction.GetTraduction(libelle, Maj);
+        }
+
+        public static string GetVignette(string fileName)
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetVignette(fileName);
+        }
+
+        public static string GetLibellePiedPage()
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetLibellePiedPage();
+        }
+
+        public static string GetAdresse()
+        {
+            return SOLNOTRA.RalraTec.WorkClass.UtilsRpt.GetAdresseSociete();
+        }
+
 #region Component Designer generated code
         /// <summary>
         /// Required method for telerik Reporting designer support - do not modify
@@ -745,5 +773,224 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             InitializeComponentPart7();
         }
 #endregion
+
+        private Telerik.Reporting.GroupFooterSection groupFooterSection;
+        private Telerik.Reporting.Panel panel3;
+        private Telerik.Reporting.Table table5;
+        private Telerik.Reporting.TextBox textBox8;
+        private Telerik.Reporting.TextBox textBox9;
+        private Telerik.Reporting.TextBox textBox10;
+        private Telerik.Reporting.TextBox textBox11;
+        private Telerik.Reporting.TextBox textBox12;
+        private Telerik.Reporting.TextBox textBox13;
+        private Telerik.Reporting.TextBox textBox14;
+        private Telerik.Reporting.TextBox textBox15;
+        private Telerik.Reporting.TextBox textBox16;
+        private Telerik.Reporting.TextBox textBox17;
+        private Telerik.Reporting.TextBox textBox18;
+        private Telerik.Reporting.TextBox textBox19;
+        private Telerik.Reporting.Table table9;
+        private Telerik.Reporting.TextBox textBox20;
+        private Telerik.Reporting.Table table10;
+        private Telerik.Reporting.TextBox textBox21;
+        private Telerik.Reporting.TextBox textBox22;
+        private Telerik.Reporting.TextBox textBox23;
+        private Telerik.Reporting.TextBox textBox24;
+        private Telerik.Reporting.TextBox textBox25;
+        private Telerik.Reporting.TextBox textBox27;
+        private Telerik.Reporting.Table table11;
+        private Telerik.Reporting.TextBox textBox28;
+        private Telerik.Reporting.TextBox textBox30;
+        private Telerik.Reporting.TextBox textBox32;
+        private Telerik.Reporting.TextBox textBox33;
+        private Telerik.Reporting.TextBox textBox35;
+        private Telerik.Reporting.TextBox textBox36;
+        private Telerik.Reporting.Table table12;
+        private Telerik.Reporting.TextBox textBox39;
+        private Telerik.Reporting.TextBox textBox40;
+        private Telerik.Reporting.TextBox textBox44;
+        private Telerik.Reporting.TextBox textBox46;
+        private Telerik.Reporting.TextBox textBox48;
+        private Telerik.Reporting.TextBox textBox49;
+        private Telerik.Reporting.Panel panel4;
+        private Telerik.Reporting.Table table22;
+        private Telerik.Reporting.TextBox textBox230;
+        private Telerik.Reporting.TextBox textBox232;
+        private Telerik.Reporting.TextBox textBox233;
+        private Telerik.Reporting.TextBox textBox234;
+        private Telerik.Reporting.TextBox textBox235;
+        private Telerik.Reporting.TextBox textBox246;
+        private Telerik.Reporting.TextBox textBox247;
+        private Telerik.Reporting.Table table25;
+        private Telerik.Reporting.Panel panel7;
+        private Telerik.Reporting.Table table26;
+        private Telerik.Reporting.TextBox textBox248;
+        private Telerik.Reporting.TextBox textBox249;
+        private Telerik.Reporting.Table table27;
+        private Telerik.Reporting.TextBox textBox250;
+        private Telerik.Reporting.TextBox textBox251;
+        private Telerik.Reporting.Table table23;
+        private Telerik.Reporting.TextBox textBox161;
+        private Telerik.Reporting.TextBox textBox162;
+        private Telerik.Reporting.TextBox textBox163;
+        private Telerik.Reporting.TextBox textBox201;
+        private Telerik.Reporting.TextBox textBox202;
+        private Telerik.Reporting.TextBox textBox205;
+        private Telerik.Reporting.TextBox textBox206;
+        private Telerik.Reporting.TextBox textBox207;
+        private Telerik.Reporting.TextBox textBox208;
+        private Telerik.Reporting.TextBox textBox209;
+        private Telerik.Reporting.GroupHeaderSection groupHeaderSection;
+        private Telerik.Reporting.GroupFooterSection groupFooterSection1;
+        private Telerik.Reporting.Panel panel6;
+        private Telerik.Reporting.Table table14;
+        private Telerik.Reporting.TextBox textBox51;
+        private Telerik.Reporting.TextBox textBox52;
+        private Telerik.Reporting.TextBox textBox53;
+        private Telerik.Reporting.TextBox textBox54;
+        private Telerik.Reporting.TextBox textBox56;
+        private Telerik.Reporting.TextBox textBox57;
+        private Telerik.Reporting.TextBox textBox58;
+        private Telerik.Reporting.TextBox textBox59;
+        private Telerik.Reporting.TextBox textBox60;
+        private Telerik.Reporting.TextBox textBox64;
+        private Telerik.Reporting.TextBox textBox65;
+        private Telerik.Reporting.TextBox textBox66;
+        private Telerik.Reporting.Table table15;
+        private Telerik.Reporting.TextBox textBox67;
+        private Telerik.Reporting.Table table16;
+        private Telerik.Reporting.TextBox textBox68;
+        private Telerik.Reporting.TextBox textBox69;
+        private Telerik.Reporting.TextBox textBox70;
+        private Telerik.Reporting.TextBox textBox71;
+        private Telerik.Reporting.TextBox textBox72;
+        private Telerik.Reporting.TextBox textBox73;
+        private Telerik.Reporting.Table table17;
+        private Telerik.Reporting.TextBox textBox74;
+        private Telerik.Reporting.TextBox textBox75;
+        private Telerik.Reporting.TextBox textBox76;
+        private Telerik.Reporting.TextBox textBox77;
+        private Telerik.Reporting.TextBox textBox78;
+        private Telerik.Reporting.TextBox textBox79;
+        private Telerik.Reporting.Table table18;
+        private Telerik.Reporting.TextBox textBox80;
+        private Telerik.Reporting.TextBox textBox81;
+        private Telerik.Reporting.TextBox textBox82;
+        private Telerik.Reporting.TextBox textBox83;
+        private Telerik.Reporting.TextBox textBox84;
+        private Telerik.Reporting.TextBox textBox85;
+        private Telerik.Reporting.Panel panel11;
+        private Telerik.Reporting.Table table20;
+        private Telerik.Reporting.TextBox textBox86;
+        private Telerik.Reporting.TextBox textBox87;
+        private Telerik.Reporting.TextBox textBox88;
+        private Telerik.Reporting.TextBox textBox89;
+        private Telerik.Reporting.TextBox textBox90;
+        private Telerik.Reporting.TextBox textBox91;
+        private Telerik.Reporting.TextBox textBox92;
+        private Telerik.Reporting.Table table21;
+        private Telerik.Reporting.Panel panel14;
+        private Telerik.Reporting.Table table24;
+        private Telerik.Reporting.TextBox textBox93;
+        private Telerik.Reporting.TextBox textBox94;
+        private Telerik.Reporting.Table table28;
+        private Telerik.Reporting.TextBox textBox95;
+        private Telerik.Reporting.TextBox textBox96;
+        private Telerik.Reporting.Table table29;
+        private Telerik.Reporting.TextBox textBox97;
+        private Telerik.Reporting.TextBox textBox98;
+        private Telerik.Reporting.TextBox textBox99;
+        private Telerik.Reporting.TextBox textBox100;
+        private Telerik.Reporting.TextBox textBox101;
+        private Telerik.Reporting.TextBox textBox102;
+        private Telerik.Reporting.TextBox textBox103;
+        private Telerik.Reporting.TextBox textBox104;
+        private Telerik.Reporting.TextBox textBox105;
+        private Telerik.Reporting.TextBox textBox106;
+        private Telerik.Reporting.GroupHeaderSection groupHeaderSection1;
+        private Telerik.Reporting.PageHeaderSection pageHeaderSection1;
+        private Telerik.Reporting.Panel panel5;
+        private Telerik.Reporting.Panel panel9;
+        private Telerik.Reporting.TextBox textBox124;
+        private Telerik.Reporting.Panel panel12;
+        private Telerik.Reporting.TextBox textBox190;
+        private Telerik.Reporting.TextBox textBox189;
+        private Telerik.Reporting.DetailSection detail;
+        private Telerik.Reporting.Table table33;
+        private Telerik.Reporting.TextBox textBox38;
+        private Telerik.Reporting.Table table1;
+        private Telerik.Reporting.Panel panel19;
+        private Telerik.Reporting.TextBox textBox282;
+        private Telerik.Reporting.Panel panel20;
+        private Telerik.Reporting.PictureBox pictureBox1;
+        private Telerik.Reporting.Table table34;
+        private Telerik.Reporting.TextBox textBox31;
+        private Telerik.Reporting.Panel panel1;
+        private Telerik.Reporting.Crosstab crosstab10;
+        private Telerik.Reporting.TextBox textBox186;
+        private Telerik.Reporting.Panel panel13;
+        private Telerik.Reporting.Crosstab crosstab12;
+        private Telerik.Reporting.TextBox textBox2;
+        private Telerik.Reporting.TextBox textBox3;
+        private Telerik.Reporting.TextBox textBox5;
+        private Telerik.Reporting.Panel panel2;
+        private Telerik.Reporting.Table table19;
+        private Telerik.Reporting.TextBox textBox191;
+        private Telerik.Reporting.TextBox textBox109;
+        private Telerik.Reporting.TextBox textBox1;
+        private Telerik.Reporting.TextBox textBox6;
+        private Telerik.Reporting.TextBox textBox7;
+        private Telerik.Reporting.TextBox textBox110;
+        private Telerik.Reporting.Panel panel15;
+        private Telerik.Reporting.Crosstab crosstab1;
+        private Telerik.Reporting.TextBox textBox111;
+        private Telerik.Reporting.TextBox textBox4;
+        private Telerik.Reporting.Panel panel16;
+        private Telerik.Reporting.TextBox textBox107;
+        private Telerik.Reporting.TextBox textBox108;
+        private Telerik.Reporting.Panel panel8;
+        private Telerik.Reporting.TextBox textBox129;
+        private Telerik.Reporting.TextBox textBox134;
+        private Telerik.Reporting.TextBox textBox135;
+        private Telerik.Reporting.TextBox textBox144;
+        private Telerik.Reporting.PageFooterSection pageFooterSection1;
+        private Telerik.Reporting.ReportHeaderSection reportHeaderSection1;
+        private Telerik.Reporting.Panel panel10;
+        private Telerik.Reporting.Table table4;
+        private Telerik.Reporting.TextBox textBox26;
+        private Telerik.Reporting.TextBox textBox29;
+        private Telerik.Reporting.TextBox textBox34;
+        private Telerik.Reporting.TextBox textBox37;
+        private Telerik.Reporting.TextBox textBox41;
+        private Telerik.Reporting.TextBox textBox42;
+        private Telerik.Reporting.TextBox textBox43;
+        private Telerik.Reporting.TextBox textBox45;
+        private Telerik.Reporting.TextBox textBox47;
+        private Telerik.Reporting.TextBox textBox50;
+        private Telerik.Reporting.TextBox textBox55;
+        private Telerik.Reporting.TextBox textBox61;
+        private Telerik.Reporting.Table table6;
+        private Telerik.Reporting.TextBox textBox62;
+        private Telerik.Reporting.Table table7;
+        private Telerik.Reporting.TextBox textBox63;
+        private Telerik.Reporting.TextBox textBox118;
+        private Telerik.Reporting.TextBox textBox126;
+        private Telerik.Reporting.TextBox textBox128;
+        private Telerik.Reporting.TextBox textBox130;
+        private Telerik.Reporting.TextBox textBox131;
+        private Telerik.Reporting.Table table8;
+        private Telerik.Reporting.TextBox textBox132;
+        private Telerik.Reporting.TextBox textBox133;
+        private Telerik.Reporting.TextBox textBox137;
+        private Telerik.Reporting.TextBox textBox138;
+        private Telerik.Reporting.TextBox textBox139;
+        private Telerik.Reporting.TextBox textBox140;
+        private Telerik.Reporting.Table table13;
+        private Telerik.Reporting.TextBox textBox141;
+        private Telerik.Reporting.TextBox textBox142;
+        private Telerik.Reporting.TextBox textBox143;
+        private Telerik.Reporting.TextBox textBox148;
+        private Telerik.Reporting.TextBox textBox168;
+        private Telerik.Reporting.TextBox textBox174;
     }
 }

@@ -118,6 +118,54 @@ namespace SOLNOTRA.RalraTec.WorkClass {
         /// <summary>
         /// Template pour une NB spécifique client.
         /// </summary>
-        RptCommandeSelviRia
+        RptCommandeSelviRia,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptLacoste,
+        /// <summary>
+        /// Template spécifique client pour Selections.
+        /// </summary>
+        RptLacosteSelection,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptLeTanneur,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptCuirco,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptFranceMode,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptFusalp,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptAupaHoff,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptShal,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptMadoMarcel,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptLeeCooper,
+        /// <summary>
+        /// Template par défaut.
+        /// </summary>
+        RptDefaut,
+        /// <summary>
+        /// Template spécifique client.
+        /// </summary>
+        RptElnoMex
     }
 }

@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Data;
 
 using SOLNOTRA.QuaviTor;
-using SOLNOTRA.QuaviTor.SOLNOTRAWin;
+using SOLNOTRAFormat = SOLNOTRA.QuaviTor.SOLNOTRAFormat;
 
 namespace SOLNOTRA.RalraTec.WorkClass
 {

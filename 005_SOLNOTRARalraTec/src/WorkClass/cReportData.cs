@@ -218,7 +218,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 + ")) ";
 
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _chargerCatalogue - Filtre SQL : " + filtreSQL, solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _chargerCatalogue - Filtre SQL : " + filtreSQL, solnotraParams.StatutLigneFichierLog.None);
 
             // The catalogue is only loaded for SW. Under QO the catalogue list stays empty.
             if (ApplicationCible == AppCible.SW)
@@ -385,7 +385,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             sql.Append(" order by DET.ID_LIGNE");
 
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _chargerCdeDetail - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _chargerCdeDetail - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.None);
 
             try
             {
@@ -423,7 +423,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             catch (Exception ex)
             {
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerCdeDetail() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerCdeDetail() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.None);
 
                 // En cas d'erreur
                 throw new Exception("Erreur _chargerCdeDetail : " + ex.Message, ex.InnerException);
@@ -466,7 +466,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             sql.Append(" order by SKU.ID_LIGNE");
 
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _chargerCdeSku - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _chargerCdeSku - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.None);
 
             try
             {
@@ -505,7 +505,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             catch (Exception ex)
             {
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerCdeSku() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerCdeSku() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.None);
 
                 // En cas d'erreur
                 throw new Exception("Erreur _chargerCdeSku : " + ex.Message, ex.InnerException);
@@ -629,7 +629,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
         private void _remplirCommandeSW()
         {
             if (WriteLogApp) 
-                LogApp.Ecrire("cReportData : _remplirCommande ... ", solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _remplirCommande ... ", solnotraParams.StatutLigneFichierLog.None);
 
             string idDomaineTailleTU = null;
             cArticle itemArticle;
@@ -1138,7 +1138,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 return;
 
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _remplirRepartitionDelais ... ", solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _remplirRepartitionDelais ... ", solnotraParams.StatutLigneFichierLog.None);
 
             DataRow[] dtaRows;
 
@@ -1275,7 +1275,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 return;
             
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _remplirRepartitionFamille ... ", solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _remplirRepartitionFamille ... ", solnotraParams.StatutLigneFichierLog.None);
 
             List<string> listeFam = new List<string>();
             decimal? qte;
@@ -1441,7 +1441,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 sql = this._getSqlEnteteQO();
 
             if (WriteLogApp)
-                LogApp.Ecrire("cReportData : _chargerEntete - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.iAucun);
+                LogApp.Ecrire("cReportData : _chargerEntete - SQL : " + sql.ToString(), solnotraParams.StatutLigneFichierLog.None);
 
             try
             {
@@ -1553,7 +1553,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             catch (Exception ex)
             {
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerEntete() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerEntete() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.None);
 
                 // En cas d'erreur
                 throw new Exception("Erreur _chargerEntete : " + ex.Message, ex.InnerException);
@@ -1736,7 +1736,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 // the report.
                 sql += " and par_section in ('COMMANDE', 'BON_COMMANDE', 'REPORTING')";
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerParametresVendeur - SQL : " + sql, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerParametresVendeur - SQL : " + sql, solnotraParams.StatutLigneFichierLog.None);
 
                 cmd = new SqlCommand();
                 // A timeout of 0 lets the query run without limit.
@@ -1753,7 +1753,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             catch (Exception ex)
             {
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerParametreVendeur() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerParametreVendeur() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.None);
 
                 // En cas d'erreur
                 throw new Exception("Erreur _chargerParametresVendeur : " + ex.Message, ex.InnerException);
@@ -1794,7 +1794,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 // Only the COMMANDE section of the general settings is used here.
                 sql += " and par_section in ('COMMANDE')";
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerParametresGeneral - SQL : " + sql, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerParametresGeneral - SQL : " + sql, solnotraParams.StatutLigneFichierLog.None);
 
                 cmd = new SqlCommand();
                 cmd.CommandTimeout = 0;
@@ -1808,7 +1808,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             catch (Exception ex)
             {
                 if (WriteLogApp)
-                    LogApp.Ecrire("cReportData : _chargerParametresGeneral() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.iAucun);
+                    LogApp.Ecrire("cReportData : _chargerParametresGeneral() - ERREUR : " + ex.Message, solnotraParams.StatutLigneFichierLog.None);
 
                 // En cas d'erreur
                 throw new Exception("Erreur _chargerParametresGeneral : " + ex.Message, ex.InnerException);
