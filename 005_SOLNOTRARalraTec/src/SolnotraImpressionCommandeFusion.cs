@@ -280,10 +280,8 @@ namespace SOLNOTRA.RalraTec
                     // folder does not fail.
                     if (!Directory.Exists(dossierCible)) Directory.CreateDirectory(dossierCible);
 
-                    // Forward slashes are turned into backslashes. The CGV merge later rebuilds
-                    // this path without that step, so both paths only match when the folder and
-                    // file names contain no forward slashes.
-                    fichier = (dossierCible + "\\" + nomFichier).Replace("/", "\\");
+                    // The CGV merge rebuilds this path the same way.
+                    fichier = Path.Combine(dossierCible, nomFichier);
 
 
                     // FileMode.Create overwrites any earlier form with the same name.
@@ -350,6 +348,9 @@ namespace SOLNOTRA.RalraTec
                 cls.AfficherLigneAZero = _afficherLigneAZero;
                 cls.AfficherTailleSansAutorisation = _afficherTailleSansAutorisation;
                 cls.ApplicationCible = this.ApplicationCible;
+                cls.PathVignette = _repertoireVignette;
+                cls.LogApp = LogApp;
+                cls.WriteLogApp = LogApp != null;
 
                 // Only QO gets a fallback. For SW an empty layout name matches no case, so
                 // RptClient keeps the value cReportData starts with, and the class lookup below
@@ -534,11 +535,11 @@ namespace SOLNOTRA.RalraTec
                     // The Signature parameter is set only when
                     // <RepertoireSignatures>\<idCommande>.jpg exists. Otherwise the report keeps
                     // its own default for that parameter.
-                    string fichierSignature = _repertoireSignatures + @"\"+ idCommande.ToString() + ".jpg";
+                    string fichierSignature = _repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg";
 
-                    if(File.Exists(_repertoireSignatures+@"\"+ idCommande.ToString() + ".jpg"))
+                    if(File.Exists(_repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg"))
                     {
-                        rpt.ReportParameters["Signature"].Value = _repertoireSignatures + @"\" + idCommande.ToString() + ".jpg";
+                        rpt.ReportParameters["Signature"].Value = _repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg";
                     }
 
                     rpt.ReportParameters["AfficherVignette"].Value = _afficherVignettes;
@@ -832,9 +833,8 @@ namespace SOLNOTRA.RalraTec
                                 // original order.
                                 PdfDocument outputDocument = new PdfDocument();
 
-                                // Reopens the file written by _genererReport. This path is built
-                                // separately, so it has to stay in step with the one used there.
-                                PdfDocument inputDocument = PdfSharp.Pdf.IO.PdfReader.Open(_DossierCible + "\\" + _FichierCible, PdfDocumentOpenMode.Import);
+                                // Reopens the file written by _genererReport, under the same path.
+                                PdfDocument inputDocument = PdfSharp.Pdf.IO.PdfReader.Open(Path.Combine(_DossierCible, _FichierCible), PdfDocumentOpenMode.Import);
                                 int count = inputDocument.PageCount;
                                 for (int idx = 0; idx < count; idx++)
                                 {
@@ -852,12 +852,12 @@ namespace SOLNOTRA.RalraTec
 
                                 // The merged document replaces the rendered form under the same
                                 // name, so the caller only ever sees one file.
-                                if (File.Exists(_DossierCible + "\\" + _FichierCible))
+                                if (File.Exists(Path.Combine(_DossierCible, _FichierCible)))
                                 {
-                                    File.Delete(_DossierCible + "\\" + _FichierCible);
+                                    File.Delete(Path.Combine(_DossierCible, _FichierCible));
                                 }
 
-                                outputDocument.Save(_DossierCible + "\\" + _FichierCible);
+                                outputDocument.Save(Path.Combine(_DossierCible, _FichierCible));
 
                             }
 

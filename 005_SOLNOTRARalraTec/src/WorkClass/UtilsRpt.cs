@@ -39,8 +39,8 @@ namespace SOLNOTRA.RalraTec.WorkClass
         public static String CodeLangue;
         public static String DossierImageClient;
         /// <summary>
-        /// Folder for thumbnails, joined with a backslash; a null or empty value yields a path
-        /// relative to the current directory.
+        /// Folder for thumbnails; a null or empty value yields a path relative to the current
+        /// directory.
         /// </summary>
         public static String DossierVignettes;
         public static String DossierCgv;
@@ -159,10 +159,10 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     foreach (String itemExt in arrayExtensions)
                     {
                         //d"un cote le dossier de notre appli
-                        strFichier = DossierImageClient + @"\" + strLogo + "." + itemExt;
+                        strFichier = DossierImageClient + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                         //d"un autre cote le dossier de l'exe en cours
-                        strFichier = @".\" + strLogo + "." + itemExt;
+                        strFichier = "." + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                     }
                     break;
@@ -244,10 +244,10 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     foreach (String itemExt in arrayExtensions)
                     {
                         //d"un cote le dossier de notre appli
-                        strFichier = DossierImageClient + @"\" + strLogo + "." + itemExt;
+                        strFichier = DossierImageClient + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                         //d"un autre cote le dossier de l'exe en cours
-                        strFichier = @".\" + strLogo + "." + itemExt;
+                        strFichier = "." + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                     }
                     break;
@@ -270,10 +270,10 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     foreach (String itemExt in arrayExtensions)
                     {
                         //d"un cote le dossier de notre appli
-                        strFichier = DossierImageClient + @"\" + strLogo + "." + itemExt;
+                        strFichier = DossierImageClient + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                         //d"un autre cote le dossier de l'exe en cours
-                        strFichier = @".\" + strLogo + "." + itemExt;
+                        strFichier = "." + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                         if (File.Exists(strFichier)) return strFichier;
                     }
                     break;
@@ -301,10 +301,10 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 foreach (String itemExt in arrayExtensions)
                 {
                     //d"un cote le dossier de notre appli
-                    strFichier = DossierImageClient + @"\" + strLogo + "." + itemExt;
+                    strFichier = DossierImageClient + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                     if (File.Exists(strFichier)) return strFichier;
                     //d"un autre cote le dossier de l'exe en cours
-                    strFichier = AppDomain.CurrentDomain.BaseDirectory + @"\" + strLogo + "." + itemExt;
+                    strFichier = AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + strLogo + "." + itemExt;
                     if (File.Exists(strFichier)) return strFichier;
                 }
             }
@@ -414,8 +414,8 @@ namespace SOLNOTRA.RalraTec.WorkClass
         public static String GetVignette(String fileName)
         {
             // Returns null when missing so the report can tell "no image" apart from a path.
-            if (File.Exists(DossierVignettes + @"\" + fileName))
-                return DossierVignettes + @"\" + fileName;
+            if (File.Exists(Path.Combine(DossierVignettes ?? "", fileName)))
+                return Path.Combine(DossierVignettes ?? "", fileName);
 
             return null;
         }
@@ -463,10 +463,10 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 NomFichier = itemCgv.Replace("#CODESOCIETE#", CodeSociete).Replace("#CODEMARQUE#", CodeMarque).Replace("#CODELANGUE#", CodeLangue);
 
                 //d"un cote le dossier de notre appli
-                strFichier = DossierCgv + @"\" + NomFichier;
+                strFichier = DossierCgv + Path.DirectorySeparatorChar + NomFichier;
                 if (File.Exists(strFichier)) return strFichier;
                 //d"un autre cote le dossier de l'exe en cours
-                strFichier = AppDomain.CurrentDomain.BaseDirectory + @"\" + NomFichier;
+                strFichier = AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + NomFichier;
                 if (File.Exists(strFichier)) return strFichier;
             }
 
@@ -634,11 +634,11 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 foreach (String itemExt in arrayExtensions)
                 {
                     //d"un cote le dossier de notre appli
-                    strFichier = DossierImageClient + @"\" + strBottomPage + "." + itemExt;
+                    strFichier = DossierImageClient + Path.DirectorySeparatorChar + strBottomPage + "." + itemExt;
                     if (File.Exists(strFichier)) return strFichier;
 
                     //d"un autre cote le dossier de l'exe en cours
-                    strFichier = AppDomain.CurrentDomain.BaseDirectory + @"\" + strBottomPage + "." + itemExt;
+                    strFichier = AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + strBottomPage + "." + itemExt;
                     if (File.Exists(strFichier)) return strFichier;
                 }
             }

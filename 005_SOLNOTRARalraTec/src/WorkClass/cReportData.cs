@@ -255,7 +255,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 itemArticle.ArtAssortimentObligatoire = solnotraBool.Format(row["ART_ASSORTIMENT_OBLIGATOIRE"], true);
                 itemArticle.ArtColis = solnotraBool.Format(row["ART_COLIS"], true);
                 itemArticle.ArtColisUniquement = solnotraBool.Format(row["ART_COLIS_UNIQUEMENT"], true);
-                itemArticle.ArtDelaiMin = (DateTime?)row["ART_DELAI_MIN"];
+                itemArticle.ArtDelaiMin = row["ART_DELAI_MIN"] == DBNull.Value ? null : (DateTime?)row["ART_DELAI_MIN"];
                 itemArticle.ArtLibelleLong = solnotraChaine.Format(row["ART_LIBELLE_LONG"], true);
                 itemArticle.ArtNbPieces = solnotraNum.Format(row["ART_NB_PIECES"], true);
                 itemArticle.ArtPcb = solnotraChaine.Format(row["ART_PCB"], true);
@@ -295,7 +295,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 if ( solnotraChaine.Format(row["VIS_VIGNETTE"], true).Trim().Equals("") )
                     itemArticle.VisVignette = "";
                 else 
-                    itemArticle.VisVignette = _pathVignette + @"\" + solnotraChaine.Format(row["VIS_VIGNETTE"], true).ToString();
+                    itemArticle.VisVignette = System.IO.Path.Combine(_pathVignette ?? "", solnotraChaine.Format(row["VIS_VIGNETTE"], true).ToString());
 
                 _listeArticleCatalogue.Add(itemArticle);
             }
@@ -406,7 +406,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     item.IdLigne = (int)solnotraNum.Format(dr["ID_LIGNE"], true);
                     item.IdArticle = solnotraChaine.Format(dr["ID_ARTICLE"], true);
                     item.IdDomaineGrille = solnotraChaine.Format(dr["ID_DOMAINE_GRILLE"], true);
-                    item.DetDateDelai = (DateTime?)dr["DET_DATE_DELAI"];
+                    item.DetDateDelai = dr["DET_DATE_DELAI"] == DBNull.Value ? null : (DateTime?)dr["DET_DATE_DELAI"];
                     item.Famille1Libelle = solnotraChaine.Format(dr["FAMILLE1LIBELLE"], true);
                     item.Famille2Libelle = solnotraChaine.Format(dr["FAMILLE2LIBELLE"], true);
                     item.Axe1Libelle = solnotraChaine.Format(dr["Axe1Libelle"], true);
@@ -1020,8 +1020,8 @@ namespace SOLNOTRA.RalraTec.WorkClass
                             item.DimensionColis = solnotraChaine.Format(dr["ART_DIMENSION_COLIS"], true);
                             item.PoidsColis = solnotraChaine.Format(dr["ART_POIDS_COLIS"], true);
                             item.PageCatalogue = solnotraChaine.Format(dr["ART_PAGE_CATALOGUE"], true);
-                            item.Argumentaire = solnotraChaine.Format(dr["ART_OBS"], true);
-                            item.Observation = solnotraChaine.Format(dr["ART_ARGUMENT"], true);
+                            item.Argumentaire = solnotraChaine.Format(dr["ART_ARGUMENT"], true);
+                            item.Observation = solnotraChaine.Format(dr["ART_OBS"], true);
 
                             item.ConditionnementLibelle = solnotraChaine.Format(dr["CON_LIBELLE"], true);
                             item.MarqueLibelle = solnotraChaine.Format(dr["MAR_LIBELLE"], true);
@@ -1466,7 +1466,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     _idDomaineSaison = solnotraChaine.Format(dr["id_domaine_saison"], false);
 
                     Commande.CodeCommande = solnotraChaine.Format(dr["CODE_COMMANDE"], false);
-                    if (solnotraChaine.Format(dr["CDE_DATE"], true) == null)
+                    if (solnotraChaine.Format(dr["CDE_DATE"], false) == "")
                         Commande.DateCommande = null;
                     else
                         Commande.DateCommande = Convert.ToDateTime(dr["CDE_DATE"]).Date;
