@@ -114,7 +114,7 @@ namespace SqlServerStandIn
                     int p;
                     if (b == "decimal" || b == "numeric") { pre = Longueur(c.Type) > 0 ? Longueur(c.Type) : 18; ech = Echelle(c.Type); }
                     else if (precisions.TryGetValue(b, out p)) { pre = p; ech = b.Contains("int") ? 0 : b.Contains("money") ? (object)4 : DBNull.Value; }
-                    Inserer("COLUMNS", catalogue, "dbo", t.Key, c.Nom, ++i, c.Defaut == null ? (object)DBNull.Value : "(" + c.Defaut + ")",
+                    Inserer("COLUMNS", catalogue, "dbo", t.Key, c.Nom, ++i, c.Defaut == null ? (object)DBNull.Value : Regex.IsMatch(c.Defaut, @"^-?[\d.]+$") ? "((" + c.Defaut + "))" : "(" + c.Defaut + ")",
                         c.NonNul ? "NO" : "YES", b, lon, pre, ech);
                 }
             }
