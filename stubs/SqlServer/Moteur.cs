@@ -59,12 +59,9 @@ namespace SqlServerStandIn
             try
             {
                 Charger();
-                if (l.Count > 1 && l[0].Est("create", "alter") && l[1].Est("procedure", "proc")) { CreerProcedure(l); return new List<Resultat> { new Resultat() }; }
+                if (l.Count > 1 && l[0].Est("create") && l[1].Est("procedure", "proc")) { CreerProcedure(l); return new List<Resultat> { new Resultat() }; }
                 if (l.Count > 1 && l[0].Est("create") && l[1].Est("table")) l = CreerTable(l);
                 if (l[0].Est("set") && !(l.Count > 1 && l[1].T.StartsWith("@"))) return rien;
-                if (l[0].Est("begin") && l.Count > 1 && l[1].Est("tran", "transaction")) { Commencer(); return rien; }
-                if (l[0].Est("commit")) { Valider(); return rien; }
-                if (l[0].Est("rollback")) { Annuler(); return rien; }
                 if (l[0].Est("select"))
                 {
                     int p = 0;
@@ -76,7 +73,7 @@ namespace SqlServerStandIn
                     }
                 }
                 if (l.Any(j => j.T.StartsWith("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase))) RemplirInformationSchema();
-                return Lancer(Traduire(l, vars), vars, l[0].Est("create", "drop", "alter"));
+                return Lancer(Traduire(l, vars), vars, l[0].Est("create", "drop"));
             }
             catch (SqliteException e) { throw Erreur(e, l); }
             catch (InvalidOperationException e) when (e.Message.Contains("Must add values"))
@@ -193,8 +190,7 @@ namespace SqlServerStandIn
                     return args.Select(a => Inferer(a, vars)).Where(x => x != null).OrderBy(x => Array.IndexOf(Precedence, Base(x)) & int.MaxValue).FirstOrDefault();
                 case "cast": t = TypeCast(e, 1, e.Count - 1); return t.Contains("(") ? t : EstTexte(t) ? t + "(30)" : t;
                 case "ts_convert": return e[2].T;
-                case "replace": case "upper": case "lower": case "ltrim": case "rtrim": case "substring":
-                    return Inferer(args[0], vars) ?? "nvarchar(4000)";
+                case "replace": return Inferer(args[0], vars) ?? "nvarchar(4000)";
             }
             return null;
         }
@@ -263,23 +259,14 @@ namespace SqlServerStandIn
             return v;
         }
 
-        /// <summary>convert(type, value[, style]): the date styles 101 (mm/dd/yyyy), 103 (dd/mm/yyyy), 112, 120 to strings.</summary>
+        /// <summary>convert(type, value[, style]): style 101 writes a date as mm/dd/yyyy.</summary>
         static object ConvertirTexte(string type, object v, object style)
         {
             if (Nul(v)) return null;
-            if (!EstTexte(type)) return Lier(Convertir(v is string && EstDate(type) ? TexteDate((string)v) : v, type));
+            if (!EstTexte(type)) return Lier(Convertir(v, type));
             string s = Convert.ToString(v, Inv);
             DateTime d;
-            if (!Nul(style) && v is string && DateTime.TryParseExact(s, FormatsDate, Inv, DateTimeStyles.None, out d))
-            {
-                switch (Convert.ToInt32(style, Inv))
-                {
-                    case 101: s = d.ToString("MM/dd/yyyy", Inv); break;
-                    case 103: s = d.ToString("dd/MM/yyyy", Inv); break;
-                    case 112: s = d.ToString("yyyyMMdd", Inv); break;
-                    case 120: s = d.ToString("yyyy-MM-dd HH:mm:ss", Inv); break;
-                }
-            }
+            if (!Nul(style) && Convert.ToInt32(style, Inv) == 101 && DateTime.TryParseExact(s, FormatsDate, Inv, DateTimeStyles.None, out d)) s = d.ToString("MM/dd/yyyy", Inv);
             return Convertir(s.Length > Longueur(type) && Longueur(type) > 0 ? s.Substring(0, Longueur(type)) : s, type);
         }
 

@@ -53,7 +53,7 @@ namespace SqlServerStandIn
         static string TypeDe(string declare)
         {
             string t = Regex.Replace(declare ?? "", @"\s+", "").ToLowerInvariant();
-            return t == "" ? null : t == "integer" ? "int" : t;
+            return t == "" ? null : t;
         }
 
         List<ColonneTable> Colonnes(string table)
@@ -131,7 +131,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>create table: keeps each column's T-SQL type as its declared type, text columns case-insensitive,
-        /// the primary key's columns not null; identity on an int primary key becomes SQLite's rowid.</summary>
+        /// the primary key's columns not null.</summary>
         List<Jeton> CreerTable(List<Jeton> l)
         {
             int o = 2;
@@ -154,8 +154,6 @@ namespace SqlServerStandIn
                 {
                     int n = r.Count > 2 && r[2].T == "(" ? Fermante(r, 2) : 1;
                     string type = Texte(r.GetRange(1, n)).Replace(" ", "").ToLowerInvariant();
-                    int id = r.FindIndex(j => j.Est("identity"));
-                    if (id > 0) { r.RemoveRange(id, r.Count > id + 1 && r[id + 1].T == "(" ? Fermante(r, id + 1) - id + 1 : 1); if (type.Contains("int")) type = "INTEGER"; }
                     r.RemoveRange(1, n);
                     r.Insert(1, new Jeton(type, 'q'));
                     if (EstTexte(type)) r.Insert(2, new Jeton("COLLATE NOCASE", 'i'));
@@ -172,7 +170,7 @@ namespace SqlServerStandIn
             int i = 2;
             if (l[i].Est("dbo") && l[i + 1].T == ".") i += 2;
             Faire("CREATE TABLE IF NOT EXISTS " + TableProcedures + " (nom TEXT PRIMARY KEY COLLATE NOCASE, texte TEXT)");
-            using (var cmd = Cmd((l[0].Est("alter") ? "REPLACE" : "INSERT") + " INTO " + TableProcedures + " VALUES (@n, @t)"))
+            using (var cmd = Cmd("INSERT INTO " + TableProcedures + " VALUES (@n, @t)"))
             {
                 cmd.Parameters.AddWithValue("@n", l[i].T);
                 cmd.Parameters.AddWithValue("@t", Texte(l));

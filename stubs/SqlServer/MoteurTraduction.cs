@@ -28,7 +28,7 @@ namespace SqlServerStandIn
 
     public sealed partial class Moteur
     {
-        static readonly string[] Debuts = { "insert", "update", "delete", "create", "drop", "declare", "exec", "execute", "alter", "truncate", "set", "select", "begin", "commit", "rollback" };
+        static readonly string[] Debuts = { "insert", "update", "delete", "create", "drop", "declare", "exec", "execute", "set", "select" };
 
         internal static List<Jeton> Decouper(string sql)
         {
@@ -95,7 +95,7 @@ namespace SqlServerStandIn
             int prof = 0;
             foreach (var j in jetons)
             {
-                bool proc = cur.Count > 1 && cur[0].Est("create", "alter") && cur[1].Est("procedure", "proc");
+                bool proc = cur.Count > 1 && cur[0].Est("create") && cur[1].Est("procedure", "proc");
                 if (!proc && prof == 0 && cur.Count > 0)
                 {
                     var prec = cur[cur.Count - 1];
@@ -174,7 +174,6 @@ namespace SqlServerStandIn
                 { l[i] = new Jeton("INFORMATION_SCHEMA_" + l[i + 2].T.ToUpperInvariant(), 'i', l[i].Ligne); l.RemoveRange(i + 1, 2); }
                 if (l[i].K == 'i' && l[i].T.StartsWith("@")) l[i] = new Jeton(l[i].T.ToLowerInvariant(), 'i', l[i].Ligne);
                 if (l[i].Est("isnull") && i + 1 < l.Count && l[i + 1].T == "(") l[i] = new Jeton("ifnull", 'i');
-                if (l[i].Est("getdate") && i + 2 < l.Count && l[i + 1].T == "(") l[i] = new Jeton("getdate", 'i');
                 // convert(type, x, style): the type becomes a string for the engine's convert function
                 if (l[i].Est("convert") && i + 1 < l.Count && l[i + 1].T == "(")
                 {
@@ -204,9 +203,8 @@ namespace SqlServerStandIn
                 }
                 if (l[i].Est("top") && i > 0 && l[i - 1].Est("select", "distinct"))
                 {
-                    int k = l[i + 1].T == "(" ? 3 : 1;
-                    limites.Push((prof, l[i + k].T));
-                    l.RemoveRange(i, k == 3 ? 4 : 2);
+                    limites.Push((prof, l[i + 1].T));
+                    l.RemoveRange(i, 2);
                     i--;
                 }
             }
@@ -254,7 +252,7 @@ namespace SqlServerStandIn
             if (ouv >= 0)
             {
                 string f = ouv > 0 ? l[ouv - 1].T.ToLowerInvariant() : "";
-                if (f == "char" || f == "replace" || f == "substring" || f == "ltrim" || f == "rtrim" || f == "upper" || f == "lower" || f == "left" || f == "right") return true;
+                if (f == "char" || f == "replace") return true;
                 if (f == "ts_convert") return EstTexte(l[ouv + 1].T);
                 if (f == "cast") return EstTexte(TypeCast(l, ouv, ferm));
                 if (f == "coalesce" || f == "ifnull" || f == "" || !l[ouv - 1].Nom)
