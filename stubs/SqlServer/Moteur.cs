@@ -88,7 +88,7 @@ namespace SqlServerStandIn
             using (var cmd = Cmd(Texte(t)))
             {
                 if (vars != null)
-                    foreach (var p in vars.Values) cmd.Parameters.AddWithValue(p.Nom.ToLowerInvariant(), Lier(p.Valeur));
+                    foreach (var p in vars) cmd.Parameters.AddWithValue(p.Key.ToLowerInvariant(), Lier(p.Value.Valeur));
                 using (var rd = cmd.ExecuteReader())
                 {
                     if (rd.FieldCount == 0) { res.Add(new Resultat { LignesAffectees = ddl ? -1 : rd.RecordsAffected }); return res; }
@@ -300,7 +300,11 @@ namespace SqlServerStandIn
             switch (e.SqliteExtendedErrorCode)
             {
                 case 1555: return new ErreurSql(2627, "Violation of PRIMARY KEY constraint '" + NomPk(table) + "'. Cannot insert duplicate key in object 'dbo." + table + "'.", 14);
-                case 2067: return new ErreurSql(2601, "Cannot insert duplicate key row in object 'dbo." + table + "' with unique index '" + table + "'.", 14);
+                case 2067:
+                    string index;
+                    using (var cmd = Cmd("SELECT name FROM pragma_index_list(@t) WHERE \"unique\" = 1 AND origin <> 'pk'"))
+                    { cmd.Parameters.AddWithValue("@t", table); index = cmd.ExecuteScalar() as string; }
+                    return new ErreurSql(2601, "Cannot insert duplicate key row in object 'dbo." + table + "' with unique index '" + index + "'.", 14);
                 case 1299: return new ErreurSql(515, "Cannot insert the value NULL into column '" + c.Groups[2].Value + "', table '" + catalogue + ".dbo." + table + "'; column does not allow nulls. " + l[0].T.ToUpperInvariant() + " fails.");
             }
             if (e.SqliteErrorCode == 5 || e.SqliteErrorCode == 6) return new ErreurSql(1222, "Lock request time out period exceeded.");

@@ -263,7 +263,7 @@ namespace SqlServerStandIn
             {
                 using (var cmd = Cmd(Texte(t)))
                 {
-                    foreach (var p in vars.Values) cmd.Parameters.AddWithValue(p.Nom.ToLowerInvariant(), Lier(p.Valeur));
+                    foreach (var p in vars) cmd.Parameters.AddWithValue(p.Key.ToLowerInvariant(), Lier(p.Value.Valeur));
                     var v = cmd.ExecuteScalar();
                     return Nul(v) ? null : v;
                 }
