@@ -131,7 +131,7 @@ namespace Telerik.Reporting
         /// <summary>Null for a name the report does not declare.</summary>
         public ReportParameter this[string name]
         {
-            get { foreach (ReportParameter p in this) if (string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase)) return p; return null; }
+            get { foreach (ReportParameter p in this) if (p.Name == name) return p; return null; }
         }
     }
     public class PageSettings
