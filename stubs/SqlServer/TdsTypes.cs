@@ -188,6 +188,7 @@ namespace SqlServerStandIn
         /// <summary>B_VARCHAR: a length in characters on one byte, then UCS-2.</summary>
         public static void BVarchar(BinaryWriter w, string s)
         {
+            if (s.Length > 255) s = s.Substring(0, 255);
             w.Write((byte)s.Length);
             w.Write(Encoding.Unicode.GetBytes(s));
         }
