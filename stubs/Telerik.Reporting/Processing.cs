@@ -99,35 +99,51 @@ namespace Telerik.Reporting.Processing
         }
 
         /// <summary>
-        /// A literal as it is; "=Fields.a.b", "=Parameters.X[.Value]", "=ReportItem.DataObject", or a
-        /// call to one of the report class's public static functions; anything else as its text.
+        /// A literal as it is; "=Fields.a.b", "=Parameters.X[.Value]", "=ReportItem.DataObject", a
+        /// call to one of the report class's public static functions, or these joined with "+"
+        /// (a sum of numbers, else the texts end to end); anything else as its text.
         /// </summary>
         private object Valeur(string expression, object donnee)
         {
             if (expression == null || !expression.TrimStart().StartsWith("=")) return expression;
-            string e = expression.Trim().Substring(1).Trim();
-            if (Terme(e, donnee, out object valeur)) return valeur;
-            Match m = Regex.Match(e, @"^(\w+)\s*\((.*)\)$");
-            if (m.Success)
+            return Evaluer(expression.Trim().Substring(1), donnee, out object valeur) ? valeur : expression;
+        }
+
+        private bool Evaluer(string e, object donnee, out object valeur)
+        {
+            valeur = null;
+            if (Terme(e, donnee, out valeur)) return true;
+            List<string> termes = Decouper(e, '+').ToList();
+            if (termes.Count > 1)
             {
-                List<object> args = new List<object>();
-                foreach (string a in Arguments(m.Groups[2].Value))
+                List<object> valeurs = new List<object>();
+                foreach (string t in termes)
                 {
-                    if (!Terme(a, donnee, out object v)) return expression;
-                    args.Add(v);
+                    if (!Evaluer(t, donnee, out object v)) return false;
+                    valeurs.Add(v);
                 }
-                MethodInfo mi = _rpt.GetType().GetMethods(BindingFlags.Public | BindingFlags.Static)
-                    .FirstOrDefault(x => string.Equals(x.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)
-                        && x.GetParameters().Length >= args.Count && x.GetParameters().Skip(args.Count).All(p => p.IsOptional));
-                if (mi != null)
-                {
-                    ParameterInfo[] ps = mi.GetParameters();
-                    object[] valeurs = ps.Select((p, i) => i < args.Count ? Convertir(args[i], p.ParameterType) : p.DefaultValue).ToArray();
-                    try { return mi.Invoke(null, valeurs); }
-                    catch (TargetInvocationException ex) { throw ex.InnerException; }
-                }
+                valeur = valeurs.All(v => v is decimal || v is double || v is int || v is short || v is long)
+                    ? (object)valeurs.Sum(v => Convert.ToDecimal(v))
+                    : string.Concat(valeurs.Select(v => Convert.ToString(v, CultureInfo.CurrentCulture)));
+                return true;
             }
-            return expression;
+            Match m = Regex.Match(e.Trim(), @"^(\w+)\s*\((.*)\)$");
+            if (!m.Success) return false;
+            List<object> args = new List<object>();
+            foreach (string a in Decouper(m.Groups[2].Value, ','))
+            {
+                if (!Evaluer(a, donnee, out object v)) return false;
+                args.Add(v);
+            }
+            MethodInfo mi = _rpt.GetType().GetMethods(BindingFlags.Public | BindingFlags.Static)
+                .FirstOrDefault(x => string.Equals(x.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)
+                    && x.GetParameters().Length >= args.Count && x.GetParameters().Skip(args.Count).All(p => p.IsOptional));
+            if (mi == null) return false;
+            ParameterInfo[] ps = mi.GetParameters();
+            object[] valeursArgs = ps.Select((p, i) => i < args.Count ? Convertir(args[i], p.ParameterType) : p.DefaultValue).ToArray();
+            try { valeur = mi.Invoke(null, valeursArgs); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+            return true;
         }
 
         private bool Terme(string t, object donnee, out object valeur)
@@ -162,7 +178,7 @@ namespace Telerik.Reporting.Processing
             return p == null ? null : p.GetValue(o);
         }
 
-        private static IEnumerable<string> Arguments(string liste)
+        private static IEnumerable<string> Decouper(string liste, char separateur)
         {
             int niveau = 0, debut = 0;
             bool chaine = false;
@@ -172,7 +188,7 @@ namespace Telerik.Reporting.Processing
                 if (c == '"') chaine = !chaine;
                 else if (!chaine && c == '(') niveau++;
                 else if (!chaine && c == ')') niveau--;
-                else if (!chaine && niveau == 0 && c == ',') { yield return liste.Substring(debut, i - debut); debut = i + 1; }
+                else if (!chaine && niveau == 0 && c == separateur) { yield return liste.Substring(debut, i - debut); debut = i + 1; }
             }
             if (liste.Trim().Length > 0) yield return liste.Substring(debut);
         }
