@@ -18,6 +18,7 @@ namespace SqlServerStandIn
         public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         static readonly DateTime Base1900 = new DateTime(1900, 1, 1);
         static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        static readonly Encoding Ansi = CodePagesEncodingProvider.Instance.GetEncoding(1252);   // the collation's code page
 
         public byte Code;
         public int Longueur;    // bytes of the value; for NVARCHAR and BIGVARBINARY the max length, 0xFFFF for (max) sent as PLP
@@ -289,7 +290,7 @@ namespace SqlServerStandIn
                     break;
                 case 0xA7: case 0xAF: case 0x23:
                     typeSql = code == 0x23 ? "text" : (code == 0xA7 ? "varchar(" : "char(") + (max ?? lg.ToString()) + ")";
-                    if (o != null) v = Encoding.Latin1.GetString(o);
+                    if (o != null) v = Ansi.GetString(o);
                     break;
                 default:
                     typeSql = code == 0x22 ? "image" : (code == 0xA5 ? "varbinary(" : "binary(") + (max ?? lg.ToString()) + ")";
