@@ -600,6 +600,34 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             tableGroup33.Groupings.Add(new Telerik.Reporting.Grouping("='RowGroup'"));
             tableGroup33.Name = "rowGroup";
             this.crosstab9.RowGroups.Add(tableGroup33);
+            // The price boxes set up in InitializeComponentPart4 are the rows under the size labels:
+            // one row per price, its label as the row header.
+            this.crosstab9.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.31119510531425476D)));
+            this.crosstab9.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.31119510531425476D)));
+            this.crosstab9.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.31119510531425476D)));
+            this.crosstab9.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.31119510531425476D)));
+            this.crosstab9.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.31119510531425476D)));
+            this.crosstab9.Body.SetCellContent(1, 0, this.textBox16);
+            this.crosstab9.Body.SetCellContent(2, 0, this.textBox20);
+            this.crosstab9.Body.SetCellContent(3, 0, this.textBox24);
+            this.crosstab9.Body.SetCellContent(4, 0, this.textBox25);
+            this.crosstab9.Body.SetCellContent(5, 0, this.textBox17);
+            tableGroup33.ChildGroups.Add(new Telerik.Reporting.TableGroup { Name = "groupPuBrut", ReportItem = this.textBox86 });
+            tableGroup33.ChildGroups.Add(new Telerik.Reporting.TableGroup { Name = "groupRemise", ReportItem = this.textBox81 });
+            tableGroup33.ChildGroups.Add(new Telerik.Reporting.TableGroup { Name = "groupPuNet", ReportItem = this.textBox83 });
+            tableGroup33.ChildGroups.Add(new Telerik.Reporting.TableGroup { Name = "groupPvc", ReportItem = this.textBox84 });
+            tableGroup33.ChildGroups.Add(new Telerik.Reporting.TableGroup { Name = "groupQuantite", ReportItem = this.textBox80 });
+            this.crosstab9.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
+            this.textBox16,
+            this.textBox86,
+            this.textBox20,
+            this.textBox81,
+            this.textBox24,
+            this.textBox83,
+            this.textBox25,
+            this.textBox84,
+            this.textBox17,
+            this.textBox80});
             this.crosstab9.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(0.4167190492153168D), Telerik.Reporting.Drawing.Unit.Cm(0.29999998211860657D));
             this.crosstab9.Style.BorderColor.Bottom = System.Drawing.Color.Gainsboro;
             this.crosstab9.Style.BorderStyle.Bottom = Telerik.Reporting.Drawing.BorderType.Solid;
@@ -780,6 +808,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.InitializeComponentPart5();
         }
 
+        private Telerik.Reporting.PageHeaderSection pageHeaderSection1;
         private Telerik.Reporting.Panel panel4;
         private Telerik.Reporting.TextBox textBox182;
         private Telerik.Reporting.TextBox textBox177;

@@ -211,12 +211,26 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox67.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.textBox67.Value = "=Traduction(\"Condition de réglement\", false)  + \" :\"";
             this.DataSource = null;
+            // 
+            // pageHeaderSection1
+            // 
+            // The logo, panel, list and table that InitializeComponentPart4 places at the top of
+            // the page.
+            this.pageHeaderSection1 = new Telerik.Reporting.PageHeaderSection();
+            this.pageHeaderSection1.Height = Telerik.Reporting.Drawing.Unit.Cm(3.6400001049041748D);
+            this.pageHeaderSection1.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
+            this.pictureBox4,
+            this.panel2,
+            this.list2,
+            this.table3});
+            this.pageHeaderSection1.Name = "pageHeaderSection1";
             group1.GroupFooter = this.groupFooterSection;
             group1.GroupHeader = this.groupHeaderSection;
             group1.Name = "group1";
             this.Groups.AddRange(new Telerik.Reporting.Group[] {
             group1});
             this.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
+            this.pageHeaderSection1,
             this.groupHeaderSection,
             this.groupFooterSection,
             this.detail,

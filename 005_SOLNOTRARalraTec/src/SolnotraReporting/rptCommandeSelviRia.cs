@@ -273,7 +273,8 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting {
             // panel13
             // 
             this.panel13.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
-                        this.crosstab12});
+                        this.crosstab12,
+                        this.crosstab9});
             this.panel13.KeepTogether = false;
             this.panel13.Name = "panel13";
             this.panel13.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(7.8072686195373535D), Telerik.Reporting.Drawing.Unit.Cm(0.40697839856147766D));
