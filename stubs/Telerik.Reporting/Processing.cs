@@ -57,12 +57,16 @@ namespace Telerik.Reporting.Processing
             return new[] { source };
         }
 
-        /// <summary>An item bound to a list (DataSource binding) repeats its content per element.</summary>
+        /// <summary>An item bound to a list (DataSource binding) repeats its content per element; bound to null, it prints nothing.</summary>
         private void Item(ReportItemBase item, object donnee)
         {
             Binding b = item.Bindings.FirstOrDefault(x => x.PropertyPath == "DataSource");
             if (b == null) Contenu(item, donnee);
-            else foreach (object o in Elements(Valeur(b.Expression, donnee))) Contenu(item, o);
+            else
+            {
+                object source = Valeur(b.Expression, donnee);
+                if (source != null) foreach (object o in Elements(source)) Contenu(item, o);
+            }
         }
 
         private void Contenu(ReportItemBase item, object donnee)
