@@ -1,5 +1,5 @@
-// Stands in for the Delphi for .NET runtime (Borland.Delphi.System): the metaclass base type TClass,
-// which the decompiled code names __na21253d601aa31a4612b438b.
+// Stands in for the Delphi for .NET runtime (Borland.Delphi.System): the metaclass type the code
+// names __na21253d601aa31a4612b438b.
 using System;
 
 namespace Borland.Delphi
