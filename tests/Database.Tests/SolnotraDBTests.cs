@@ -148,6 +148,18 @@ namespace Database.Tests
         }
 
         [Fact]
+        public void ToSqlInsert_SmallDateTimeEtUniqueIdentifierEnTexte()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
+            Assert.True(solnotraDB.Execute(_cnx, "create table RDV (ID uniqueidentifier not null, DT_RDV smalldatetime null, constraint PK_RDV primary key (ID))"));
+            solnotraSchema schema = new solnotraSchema(_cnx, "RDV");
+            Dictionary<string, string> dic = new Dictionary<string, string> { { "ID", "6f9619ff-8b86-d011-b42d-00c04fc964ff" }, { "DT_RDV", "2024-03-15T14:30:00" } };
+
+            Assert.True(solnotraDB.Execute(_cnx, solnotraDB.ToSqlInsert(dic, schema)));
+            Assert.Equal(new DateTime(2024, 3, 15, 14, 30, 0), Lire("select DT_RDV from RDV" + solnotraDB.GetSqlWherePrimaryKey(dic, schema)));
+        }
+
+        [Fact]
         public void ToSqlUpdate_Justifie_GardeDateMovQuandRienNeChange()
         {
             CultureInfo.CurrentCulture = new CultureInfo("fr-FR");
