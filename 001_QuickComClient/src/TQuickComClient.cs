@@ -1526,11 +1526,9 @@ namespace QuickComClient
                 // A name starting with '.' is flagged hidden.
                 if (Operators.CompareString(Conversions.ToString(clsInfo.Nom[0]), ".", true) == 0) clsInfo.IsHidden = true; else clsInfo.IsHidden = false;
                 if (Operators.CompareString(datetime, "", true) != 0) clsInfo.DateHeureDerniereModification = this.AnalyserDate(datetime);
-                // The entry counts as a link only when the first character of the line is "l";
-                // intCounter - 1 here is the last index of the line, so this test reads the final
-                // character of the name, not the type letter. The dot rule then marks dotless link
-                // names as folders.
-                if (Operators.CompareString(Conversions.ToString(strBuffer.ToLower()[checked(intCounter - 1)]), "l", true) == 0) if (clsInfo.Nom.IndexOf(".") == -1) clsInfo.IsRepertoire = true;
+                // The entry counts as a link when the first character of the line is "l";
+                // the dot rule then marks dotless link names as folders.
+                if (Operators.CompareString(Conversions.ToString(strBuffer.ToLower()[0]), "l", true) == 0) if (clsInfo.Nom.IndexOf(".") == -1) clsInfo.IsRepertoire = true;
                 if (clsInfo.IsRepertoire & clsInfo.Nom.Length > 4)
                 {
                     int to = checked(clsInfo.Nom.Length - 1);

@@ -133,6 +133,19 @@ namespace Ftp.Tests
             Assert.Equal(new[] { "c.doc" }, Directory.GetFiles(repertoireDistant).Select(Path.GetFileName));
         }
 
+        [Fact]
+        public void TelechargerPrendUnFichierSansPointFiniParLEtSauteLesRepertoires()
+        {
+            Ecrire(repertoireDistant, "Journal", "jjj");
+            Ecrire(repertoireDistant, "notes.txt", "nnn");
+            Directory.CreateDirectory(Path.Combine(repertoireDistant, "archives"));
+            TQuickComClient client = ClientConnecte();
+            Assert.True(client.Telecharger(distant, local, "*.*"), client.MessageErreur);
+            Assert.Equal(new[] { "Journal", "notes.txt" }, Directory.GetFiles(local).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.Equal("jjj", Lire(local, "Journal"));
+            Assert.Empty(Directory.GetDirectories(local));
+        }
+
         [Theory]
         [InlineData(TFTPModeSynchronisation.ftpsyncClientVersServeur, true, false, "n-local", "o-local")]
         [InlineData(TFTPModeSynchronisation.ftpsyncServeurVersClient, false, true, "n-distant", "o-distant")]
