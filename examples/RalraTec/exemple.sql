@@ -98,19 +98,19 @@ insert into PAR_EDITION_LIBELLE values (5, 1, 'Bon de commande');
 insert into PAR_EDITION_LIBELLE values (6, 1, 'Bon de commande');
 insert into PAR_EDITION_LIBELLE values (7, 1, 'Bon de commande');
 
--- Commande SW 1 : 12 polos (mars) a 18,50, 8 chemises (avril) a 24,00, 5 pulls (sans date) a 31,00.
-insert into CDE_ENTETE values (1, 'CDE-2027-0001', 1, 1, 1, 1, 1, 1, 2, 1, 1, null, 1, 1, 1, 1, 2, 1, '2026-12-14T00:00:00', '2027-03-01T00:00:00', '2027-04-30T00:00:00', 'REF-LILAS-7', 'Collection ete', 0, 0, 0, 0, 0, 682.80, 'SW');
+-- Commande SW 1 : 48 polos (mars) a 18,50, 8 chemises (avril) a 24,00, 5 pulls (sans date) a 31,00, 34,00 en L.
+insert into CDE_ENTETE values (1, 'CDE-2027-0001', 1, 1, 1, 1, 1, 1, 2, 1, 1, null, 1, 1, 1, 1, 2, 1, '2026-12-14T00:00:00', '2027-03-01T00:00:00', '2027-04-30T00:00:00', 'REF-LILAS-7', 'Collection ete', 0, 0, 0, 0, 0, 1492.80, 'SW');
 insert into CDE_COMMENTAIRE values (1, 1, 1, 1, 'Livraison le matin', null);
-insert into CDE_DETAIL values (1, 1, 1, 1, 101, 1, '2027-03-15T00:00:00', 12, 18.50, 18.50, 18.50, 39.90, 0, 222.00, 222.00, 0, 0, 44.40, null);
+insert into CDE_DETAIL values (1, 1, 1, 1, 101, 1, '2027-03-15T00:00:00', 48, 18.50, 18.50, 18.50, 39.90, 0, 888.00, 888.00, 0, 0, 177.60, null);
 insert into CDE_DETAIL values (1, 2, 1, 1, 102, 1, '2027-04-15T00:00:00', 8, 24.00, 24.00, 24.00, 55.00, 0, 192.00, 192.00, 0, 0, 38.40, null);
-insert into CDE_DETAIL values (1, 3, 1, 1, 103, 1, null, 5, 31.00, 31.00, 31.00, 69.00, 0, 155.00, 155.00, 0, 0, 31.00, null);
-insert into CDE_SKU values (1, 1, 101, 11, 1, null, 4, 18.50, 18.50, 18.50, 39.90, 0, 74.00, 74.00, null);
+insert into CDE_DETAIL values (1, 3, 1, 1, 103, 1, null, 5, 31.00, 31.00, 31.00, 69.00, 0, 164.00, 164.00, 0, 0, 32.80, null);
+insert into CDE_SKU values (1, 1, 101, 11, 1, null, 40, 18.50, 18.50, 18.50, 39.90, 0, 740.00, 740.00, null);
 insert into CDE_SKU values (1, 1, 101, 12, 1, null, 6, 18.50, 18.50, 18.50, 39.90, 0, 111.00, 111.00, null);
 insert into CDE_SKU values (1, 1, 101, 13, 1, null, 2, 18.50, 18.50, 18.50, 39.90, 0, 37.00, 37.00, null);
 insert into CDE_SKU values (1, 2, 102, 11, 1, null, 3, 24.00, 24.00, 24.00, 55.00, 0, 72.00, 72.00, null);
 insert into CDE_SKU values (1, 2, 102, 12, 1, null, 5, 24.00, 24.00, 24.00, 55.00, 0, 120.00, 120.00, null);
 insert into CDE_SKU values (1, 3, 103, 12, 1, null, 2, 31.00, 31.00, 31.00, 69.00, 0, 62.00, 62.00, null);
-insert into CDE_SKU values (1, 3, 103, 13, 1, null, 3, 31.00, 31.00, 31.00, 69.00, 0, 93.00, 93.00, null);
+insert into CDE_SKU values (1, 3, 103, 13, 1, null, 3, 34.00, 34.00, 34.00, 69.00, 0, 102.00, 102.00, null);
 
 -- Commande QO 2 : 24 polos a 18,50 et 10 pulls a 31,00, chaque ligne avec son commentaire.
 insert into CDE_ENTETE values (2, 'QO-2027-0002', 1, 1, 1, 1, 1, 1, 2, 1, 1, null, 1, 1, 1, 1, 2, 1, '2026-12-10T00:00:00', null, null, 'REF-LILAS-8', 'Reassort', 0, 0, 0, 0, 0, 904.80, 'QO');

@@ -255,18 +255,18 @@ namespace Telerik.Reporting.Processing
 
         private static byte[] Ascii(string s) { return Encoding.ASCII.GetBytes(s); }
 
-        /// <summary>WinAnsi bytes of a line, with ( ) \ escaped.</summary>
+        /// <summary>WinAnsi bytes of a line, with ( ) \ escaped and every space character as a space.</summary>
         private static IEnumerable<byte> Texte(string s)
         {
             foreach (char c in s)
             {
                 if (c == '(' || c == ')' || c == '\\') { yield return (byte)'\\'; yield return (byte)c; }
-                else if (c >= 32 && c < 127 || c >= 160 && c <= 255) yield return (byte)c;
+                else if (c >= 32 && c < 127 || c > 160 && c <= 255) yield return (byte)c;
                 else if (c == '€') yield return 0x80;
                 else if (c == '’') yield return 0x92;
                 else if (c == 'œ') yield return 0x9C;
                 else if (c == 'Œ') yield return 0x8C;
-                else yield return (byte)(c == '\t' ? ' ' : '?');
+                else yield return (byte)(char.IsWhiteSpace(c) ? ' ' : '?');
             }
         }
     }

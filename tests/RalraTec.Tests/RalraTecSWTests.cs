@@ -23,10 +23,12 @@ namespace RalraTec.Tests
             string texte = TextePdf();
             if (idEdition != 2)
                 Assert.Contains("CDE-2027-0001", texte);
-            foreach (string attendu in new[] { "C0042", "BOUTIQUE DES LILAS", "POLO", "CHEM", "PULL", "569,00" })
+            foreach (string attendu in new[] { "C0042", "BOUTIQUE DES LILAS", "POLO", "CHEM", "PULL", "1 244,00" })
                 Assert.Contains(attendu, texte);
-            foreach (string quantite in new[] { "4", "6", "25" })
-                Assert.Contains(quantite, texte.Split('\n'));
+            foreach (string quantite in new[] { "40", "6", "61" })
+                Assert.Contains(quantite, texte.Split('\n', '\f'));
+            if (idEdition == 3 || idEdition == 4) // le prix du pull en L, sous sa quantite
+                Assert.Contains("34,00", texte.Split('\n', '\f'));
         }
 
         [Fact]

@@ -217,7 +217,6 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox15 = new Telerik.Reporting.TextBox();
             this.textBox16 = new Telerik.Reporting.TextBox();
             this.textBox17 = new Telerik.Reporting.TextBox();
-            this.textBox18 = new Telerik.Reporting.TextBox();
             this.textBox19 = new Telerik.Reporting.TextBox();
             this.textBox22 = new Telerik.Reporting.TextBox();
             this.textBox23 = new Telerik.Reporting.TextBox();
@@ -442,11 +441,6 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox17.Name = "textBox17";
             this.textBox17.Value = "=Traduction(\"Qté\", true)";
             // 
-            // textBox18
-            // 
-            this.textBox18.Name = "textBox18";
-            this.textBox18.Value = "=Traduction(\"P.U.\", true)";
-            // 
             // textBox19
             // 
             this.textBox19.Name = "textBox19";
@@ -468,15 +462,20 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.crosstab1.Bindings.Add(new Telerik.Reporting.Binding("DataSource", "=Fields.ListeTaille"));
             this.crosstab1.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(1D)));
             this.crosstab1.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
+            this.crosstab1.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
             this.crosstab1.Body.SetCellContent(0, 0, this.textBox23);
+            this.crosstab1.Body.SetCellContent(1, 0, this.textBox25);
             tableGroup13.Name = "crosstab1Colonne1";
             tableGroup13.ReportItem = this.textBox22;
             this.crosstab1.ColumnGroups.Add(tableGroup13);
             tableGroup14.Groupings.Add(new Telerik.Reporting.Grouping(null));
             tableGroup14.Name = "crosstab1Detail";
             this.crosstab1.RowGroups.Add(tableGroup14);
+            tableGroup19.Name = "crosstab1Pu";
+            this.crosstab1.RowGroups.Add(tableGroup19);
             this.crosstab1.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.textBox23,
+            this.textBox25,
             this.textBox22});
             this.crosstab1.Name = "crosstab1";
             // 
@@ -516,14 +515,12 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
-            this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
             this.table3.Body.SetCellContent(0, 0, this.textBox20);
             this.table3.Body.SetCellContent(0, 1, this.textBox21);
             this.table3.Body.SetCellContent(0, 2, this.crosstab1);
             this.table3.Body.SetCellContent(0, 3, this.textBox24);
-            this.table3.Body.SetCellContent(0, 4, this.textBox25);
-            this.table3.Body.SetCellContent(0, 5, this.textBox26);
+            this.table3.Body.SetCellContent(0, 4, this.textBox26);
             tableGroup15.Name = "table3Colonne1";
             tableGroup15.ReportItem = this.textBox14;
             this.table3.ColumnGroups.Add(tableGroup15);
@@ -536,10 +533,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             tableGroup18.Name = "table3Colonne4";
             tableGroup18.ReportItem = this.textBox17;
             this.table3.ColumnGroups.Add(tableGroup18);
-            tableGroup19.Name = "table3Colonne5";
-            tableGroup19.ReportItem = this.textBox18;
-            this.table3.ColumnGroups.Add(tableGroup19);
-            tableGroup20.Name = "table3Colonne6";
+            tableGroup20.Name = "table3Colonne5";
             tableGroup20.ReportItem = this.textBox19;
             this.table3.ColumnGroups.Add(tableGroup20);
             tableGroup21.Groupings.Add(new Telerik.Reporting.Grouping(null));
@@ -550,13 +544,11 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox21,
             this.crosstab1,
             this.textBox24,
-            this.textBox25,
             this.textBox26,
             this.textBox14,
             this.textBox15,
             this.textBox16,
             this.textBox17,
-            this.textBox18,
             this.textBox19});
             this.table3.Name = "table3";
             // 

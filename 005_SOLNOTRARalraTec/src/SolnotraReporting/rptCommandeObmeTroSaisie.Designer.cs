@@ -84,7 +84,6 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox15 = new Telerik.Reporting.TextBox();
             this.textBox16 = new Telerik.Reporting.TextBox();
             this.textBox17 = new Telerik.Reporting.TextBox();
-            this.textBox18 = new Telerik.Reporting.TextBox();
             this.textBox19 = new Telerik.Reporting.TextBox();
             this.textBox22 = new Telerik.Reporting.TextBox();
             this.textBox23 = new Telerik.Reporting.TextBox();
@@ -308,11 +307,6 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox17.Name = "textBox17";
             this.textBox17.Value = "=Traduction(\"Qté\", true)";
             // 
-            // textBox18
-            // 
-            this.textBox18.Name = "textBox18";
-            this.textBox18.Value = "=Traduction(\"P.U.\", true)";
-            // 
             // textBox19
             // 
             this.textBox19.Name = "textBox19";
@@ -334,15 +328,20 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.crosstab2.Bindings.Add(new Telerik.Reporting.Binding("DataSource", "=Fields.ListeTaille"));
             this.crosstab2.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(1D)));
             this.crosstab2.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
+            this.crosstab2.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
             this.crosstab2.Body.SetCellContent(0, 0, this.textBox23);
+            this.crosstab2.Body.SetCellContent(1, 0, this.textBox25);
             tableGroup12.Name = "crosstab2Colonne1";
             tableGroup12.ReportItem = this.textBox22;
             this.crosstab2.ColumnGroups.Add(tableGroup12);
             tableGroup13.Groupings.Add(new Telerik.Reporting.Grouping(null));
             tableGroup13.Name = "crosstab2Detail";
             this.crosstab2.RowGroups.Add(tableGroup13);
+            tableGroup19.Name = "crosstab2Pu";
+            this.crosstab2.RowGroups.Add(tableGroup19);
             this.crosstab2.Items.AddRange(new Telerik.Reporting.ReportItemBase[] {
             this.textBox23,
+            this.textBox25,
             this.textBox22});
             this.crosstab2.Name = "crosstab2";
             // 
@@ -390,15 +389,13 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
-            this.table3.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(2.5D)));
             this.table3.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.5D)));
             this.table3.Body.SetCellContent(0, 0, this.pictureBox2);
             this.table3.Body.SetCellContent(0, 1, this.textBox20);
             this.table3.Body.SetCellContent(0, 2, this.textBox21);
             this.table3.Body.SetCellContent(0, 3, this.crosstab2);
             this.table3.Body.SetCellContent(0, 4, this.textBox24);
-            this.table3.Body.SetCellContent(0, 5, this.textBox25);
-            this.table3.Body.SetCellContent(0, 6, this.textBox26);
+            this.table3.Body.SetCellContent(0, 5, this.textBox26);
             tableGroup14.Name = "table3Colonne1";
             tableGroup14.ReportItem = this.textBox37;
             this.table3.ColumnGroups.Add(tableGroup14);
@@ -414,10 +411,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             tableGroup18.Name = "table3Colonne5";
             tableGroup18.ReportItem = this.textBox17;
             this.table3.ColumnGroups.Add(tableGroup18);
-            tableGroup19.Name = "table3Colonne6";
-            tableGroup19.ReportItem = this.textBox18;
-            this.table3.ColumnGroups.Add(tableGroup19);
-            tableGroup20.Name = "table3Colonne7";
+            tableGroup20.Name = "table3Colonne6";
             tableGroup20.ReportItem = this.textBox19;
             this.table3.ColumnGroups.Add(tableGroup20);
             tableGroup21.Groupings.Add(new Telerik.Reporting.Grouping(null));
@@ -429,14 +423,12 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox21,
             this.crosstab2,
             this.textBox24,
-            this.textBox25,
             this.textBox26,
             this.textBox37,
             this.textBox14,
             this.textBox15,
             this.textBox16,
             this.textBox17,
-            this.textBox18,
             this.textBox19});
             this.table3.Name = "table3";
             // 
