@@ -104,7 +104,7 @@ namespace QuickComClient
         }
         /// <summary>
         /// Tells whether this entry passes the name filter. Directories never pass. An empty or
-        /// null filter, "*.*", or a filter equal to the whole name always passes. Otherwise the
+        /// null filter, "*", "*.*", or a filter equal to the whole name always passes. Otherwise the
         /// name and extension are matched separately, so "rapport.*" passes "rapport.txt" but
         /// "rap*.txt" does not pass "rapport.doc". Any exception, such as a null Nom, gives false.
         /// </summary>
@@ -131,7 +131,7 @@ namespace QuickComClient
                     return true;
 
                 //teste si le mask est ?*.*'
-                if ((strFiltre ?? "") == "*.*")
+                if ((strFiltre ?? "") == "*.*" | (strFiltre ?? "") == "*")
                     return true;
 
 

@@ -144,6 +144,11 @@ namespace Ftp.Tests
             Assert.Equal(new[] { "Journal", "notes.txt" }, Directory.GetFiles(local).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal));
             Assert.Equal("jjj", Lire(local, "Journal"));
             Assert.Empty(Directory.GetDirectories(local));
+
+            // "*" seul prend aussi les fichiers qui ont une extension.
+            Ecrire(repertoireDistant, "clients.csv", "ccc");
+            Assert.True(client.Telecharger(distant, local, "*"), client.MessageErreur);
+            Assert.Equal("ccc", Lire(local, "clients.csv"));
         }
 
         [Theory]
