@@ -416,7 +416,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.table14.ColumnGroups.Add(tableGroup26);
             this.table14.ColumnGroups.Add(tableGroup27);
             this.table14.ColumnGroups.Add(tableGroup28);
-            formattingRule14.Filters.Add(new Telerik.Reporting.Filter("=Parameters.AfficherZoneCommentaire", Telerik.Reporting.FilterOperator.Equal, "False"));
+            formattingRule14.Filters.Add(new Telerik.Reporting.Filter("=Parameters.AfficherZoneCommentaire.Value", Telerik.Reporting.FilterOperator.Equal, "False"));
             formattingRule14.Style.Visible = false;
             this.table14.ConditionalFormatting.AddRange(new Telerik.Reporting.Drawing.FormattingRule[] {
             formattingRule14});
