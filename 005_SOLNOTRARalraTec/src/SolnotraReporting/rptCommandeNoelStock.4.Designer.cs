@@ -316,7 +316,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox124.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.textBox124.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.textBox124.Value = "= Parameters.EdiLibelleReport.Value +\" \" + Parameters.rptCodeCommande.Value + \"  " +
-        "  \" + Traduction(\"du\", false) + \" \" + Parameters.rptDateCommande";
+        "  \" + Traduction(\"du\", false) + \" \" + Parameters.rptDateCommande.Value";
             // 
             // panel12
             // 
