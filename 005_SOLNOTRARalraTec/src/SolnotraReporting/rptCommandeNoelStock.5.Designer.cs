@@ -73,7 +73,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox47.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.20000000298023224D);
             this.textBox47.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.textBox47.StyleName = "";
-            this.textBox47.Value = "=Parameters.rptTauxRemise";
+            this.textBox47.Value = "=Parameters.rptTauxRemise.Value";
             // 
             // textBox50
             // 
