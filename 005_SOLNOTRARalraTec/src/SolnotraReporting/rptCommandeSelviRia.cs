@@ -67,6 +67,8 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting {
             // table16.Body
             // 
             this.table16.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(6.0838298797607422D)));
+            this.table16.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(6.1367473602294924D)));
+            this.table16.Body.Columns.Add(new Telerik.Reporting.TableBodyColumn(Telerik.Reporting.Drawing.Unit.Cm(6.1367473602294924D)));
             this.table16.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(0.45477294921875D)));
             this.table16.Body.Rows.Add(new Telerik.Reporting.TableBodyRow(Telerik.Reporting.Drawing.Unit.Cm(1.2518984079360962D)));
             this.table16.Body.SetCellContent(1, 0, this.table20, 1, 3);
