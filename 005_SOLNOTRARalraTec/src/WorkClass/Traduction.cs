@@ -61,6 +61,12 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 // caller falls back to the label.
                 return "";
             }
+            finally
+            {
+                if (dataReader != null) dataReader.Dispose();
+                if (command != null) command.Dispose();
+                if (cnn != null) cnn.Dispose();
+            }
 
             return traduction;
         }
