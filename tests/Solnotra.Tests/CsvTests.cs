@@ -51,6 +51,7 @@ namespace Solnotra.Tests
 
             Assert.Equal("1;x y;z", ligne);
             Assert.Equal(new[] { "1", "x y", "z" }, solnotraCSV.ToList(ligne));
+            Assert.Equal(new[] { "", "b" }, solnotraCSV.ToList(solnotraCSV.ToLine(new List<string> { "", "b" })));
         }
 
         [Fact]

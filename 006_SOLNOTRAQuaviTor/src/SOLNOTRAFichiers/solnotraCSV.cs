@@ -168,6 +168,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             String lStrValeur;
             // Field order follows the dictionary's enumeration order, which a BeforeWriteLine
             // handler can change by replacing or editing the dictionary.
+            bool lBlnPremier = true;
             foreach (string value in dic.Values) {
                 if (_colonneDelimiteur != null) {
                     // Values are wrapped in delimiters without escaping, so a delimiter inside a
@@ -178,9 +179,9 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
                 {
                     lStrValeur = value;
                 }
-                // The separator is added only when the builder is non-empty, so a first field that
-                // is empty without delimiters lets the next field's separator be skipped.
-                sb.Append((sb.Length > 0 ? new string(_colonneSeparateur) : "") + lStrValeur);                
+                // The separator is added before every field except the first.
+                sb.Append((lBlnPremier ? "" : new string(_colonneSeparateur)) + lStrValeur);
+                lBlnPremier = false;
             }
 
 
@@ -244,6 +245,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             StringBuilder sb = new StringBuilder();
             String lStrValeur;
 
+            bool lBlnPremier = true;
             foreach (string value in lstValues) {
                 if (_colonneDelimiteur != null)
                 {
@@ -260,7 +262,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
                 // Runs after delimiter wrapping, so a separator that equals the delimiter would
                 // also blank the wrapping characters.
                 lStrValeur = lStrValeur.Replace(new string(_colonneSeparateur), " ");
-                sb.Append((sb.Length > 0 ? new string(_colonneSeparateur) : "") + lStrValeur);
+                sb.Append((lBlnPremier ? "" : new string(_colonneSeparateur)) + lStrValeur);
+                lBlnPremier = false;
             }
             return sb.ToString();
         }
