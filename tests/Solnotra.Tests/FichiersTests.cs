@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using SOLNOTRA;
 using SOLNOTRA.QuaviTor.SOLNOTRAFichiers;
@@ -101,6 +102,12 @@ namespace Solnotra.Tests
 
             Assert.Equal("contenu data.txt", File.ReadAllText(Path.Combine(dossier, "retour.txt")));
             Assert.Equal("contenu data.txt", File.ReadAllText(Path.Combine(unz, "data.txt")));
+
+            // Fichier dans un sous-dossier, sans entrée de dossier dans l'archive.
+            using (var zip = ZipFile.Open(Path.Combine(dossier, "arbo.zip"), ZipArchiveMode.Create))
+                zip.CreateEntryFromFile(source, "sous/data.txt");
+            solnotraZip.SharpZipLibDecompresser(Path.Combine(dossier, "arbo.zip"), unz);
+            Assert.Equal("contenu data.txt", File.ReadAllText(Path.Combine(unz, "sous", "data.txt")));
         }
     }
 }

@@ -133,6 +133,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers
                     }
                     else
                     {
+                        Directory.CreateDirectory(Path.GetDirectoryName(cheminEntree));
                         fs = new FileStream(cheminEntree, FileMode.Create, FileAccess.Write);
                         int size;
                         byte[] buffer = new byte[4096];
