@@ -24,6 +24,8 @@ namespace Solnotra.Tests
             Assert.Equal("0", solnotraBool.FormatDb("false"));
             Assert.Equal("1", solnotraBool.FormatDb("2,5"));
             Assert.Equal("NULL", solnotraBool.FormatDb(" "));
+            Assert.False(solnotraBool.Format("0.00"));
+            Assert.Equal("0", solnotraBool.FormatDb("0.00"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
 
@@ -26,7 +27,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
             // Any value whose text parses as a decimal is read as a number first, so "0", "0.00"
             // or "-1" never reach Boolean.Parse; zero gives false, any other number true.
             decimal lDecStaut;
-            if (decimal.TryParse(o.ToString(), out lDecStaut)) {
+            if (decimal.TryParse(o.ToString(), out lDecStaut) || decimal.TryParse(o.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out lDecStaut)) {
                 if (lDecStaut == decimal.Zero) {
                     return false;
                 }
@@ -69,7 +70,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
             // The result is always the SQL literal "0", "1" or the keyword NULL, never a quoted
             // string.
             decimal lDecStaut;
-            if (decimal.TryParse(o.ToString(), out lDecStaut)) {
+            if (decimal.TryParse(o.ToString(), out lDecStaut) || decimal.TryParse(o.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out lDecStaut)) {
                 if (lDecStaut == decimal.Zero) {
                     return "0";
                 }
