@@ -56,6 +56,9 @@ namespace Solnotra.Tests
             Assert.Equal(20240315143005m, solnotraDate.DateTimeToSolnotra(new DateTime(2024, 3, 15, 14, 30, 5)));
             Assert.Equal(20240103m, solnotraDate.DateToSolnotra("03/01/2024"));
             Assert.Null(solnotraDate.DateToSolnotra(null));
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(new DateTime(2024, 3, 15, 14, 30, 5).ToString(), solnotraDate.SolnotraToDateTime("20240315143005"));
+            Assert.Equal(new DateTime(2024, 1, 3).ToShortDateString(), solnotraDate.SolnotraToDate("20240103120000"));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
 
@@ -25,8 +26,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
             // untrimmed text, so leading spaces shift every field.
             if (o.ToString().Trim().Length == 14) {
                 // Rebuilds the value as day/month/year hour:minute:second, e.g. 20240315143005
-                // becomes 15/03/2024 14:30:05, and DateTime.Parse then reads it with the current
-                // culture.
+                // becomes 15/03/2024 14:30:05, which is then read with this exact day-first
+                // layout.
                 lStringDate = o.ToString().Substring(6, 2) + "/" + o.ToString().Substring(4, 2) + "/" + o.ToString().Substring(0, 4)
                     + " " + o.ToString().Substring(8, 2) + ":" + o.ToString().Substring(10, 2) + ":" + o.ToString().Substring(12, 2);
             }
@@ -35,7 +36,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
             }
 
             try {
-                DateTime lDate = DateTime.Parse(lStringDate);
+                DateTime lDate = DateTime.ParseExact(lStringDate, "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                 // The result is a culture-formatted string, not a DateTime, so its layout follows
                 // the machine settings.
                 return lDate.ToString();
@@ -68,7 +69,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
             }
 
             try {
-                DateTime lDate = DateTime.Parse(lStringDate);
+                DateTime lDate = DateTime.ParseExact(lStringDate, "dd/MM/yyyy", CultureInfo.InvariantCulture);
                 return lDate.ToShortDateString();
             }
             catch (Exception ex2) {
