@@ -46,6 +46,9 @@ namespace Solnotra.Tests
             Assert.Equal("12.5", solnotraNum.FormatDb("12,5"));
             Assert.Equal("-3", solnotraNum.FormatDb(-3));
             Assert.Equal("NULL", solnotraNum.FormatDb(null));
+            Assert.Equal("12.5", solnotraNum.FormatDb("12.5"));
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(12.5m, solnotraNum.Format("12.5"));
         }
 
         [Fact]

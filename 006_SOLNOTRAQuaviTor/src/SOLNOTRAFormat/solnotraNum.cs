@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
     
@@ -22,9 +23,9 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
 
                 // Blank or whitespace-only text gives 0 regardless of the null flag.
                 if (o.ToString().Trim().Length != 0) {
-                    // Dots become commas before parsing, so "12.5" is read as 12,5; this relies on
-                    // a culture that uses the comma as decimal separator.
-                    return decimal.Parse(o.ToString().Replace(".", ","));
+                    // Dots become the current culture's decimal separator before parsing, so "12.5" is
+                    // read as 12,5 under a culture that uses the comma as decimal separator.
+                    return decimal.Parse(o.ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                 }
                 else {
                     decimal lDecVal = 0;
@@ -49,8 +50,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
 
             try {
                 if (o.ToString().Trim().Length != 0) {
-                    // Parsed with the current culture without the dot replacement used in Format.
-                    decimal lDecval = decimal.Parse(o.ToString());
+                    // Parsed with the current culture after the same dot replacement used in Format.
+                    decimal lDecval = decimal.Parse(o.ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                     // SQL needs a dot as decimal separator, so a comma from the culture output is
                     // swapped: 12,5 becomes 12.5.
                     return lDecval.ToString().Replace(",", ".");
