@@ -44,6 +44,7 @@ namespace Solnotra.Tests
 
             Assert.True(config.Lire("VIDE", "cle", ref v));
             Assert.Equal("valeur", v);
+            Assert.Single(File.ReadAllLines(fichier), l => l.StartsWith("cle="));
         }
 
         [Fact]
