@@ -289,17 +289,17 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             // textBox2
             // 
             this.textBox2.Name = "textBox2";
-            this.textBox2.Value = "=Parameters.EdiLibelleReport";
+            this.textBox2.Value = "=Parameters.EdiLibelleReport.Value";
             // 
             // textBox3
             // 
             this.textBox3.Name = "textBox3";
-            this.textBox3.Value = "=Parameters.rptCodeCommande";
+            this.textBox3.Value = "=Parameters.rptCodeCommande.Value";
             // 
             // textBox4
             // 
             this.textBox4.Name = "textBox4";
-            this.textBox4.Value = "=Parameters.rptDateCommande";
+            this.textBox4.Value = "=Parameters.rptDateCommande.Value";
             // 
             // textBox5
             // 
@@ -309,7 +309,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             // textBox6
             // 
             this.textBox6.Name = "textBox6";
-            this.textBox6.Value = "=Parameters.CodeClient";
+            this.textBox6.Value = "=Parameters.CodeClient.Value";
             // 
             // textBox7
             // 

@@ -364,7 +364,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
 			this.textBox60.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.20000000298023224D);
 			this.textBox60.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
 			this.textBox60.StyleName = "";
-			this.textBox60.Value = "=Parameters.rptTauxRemise";
+			this.textBox60.Value = "=Parameters.rptTauxRemise.Value";
 			// 
 			// textBox64
 			// 

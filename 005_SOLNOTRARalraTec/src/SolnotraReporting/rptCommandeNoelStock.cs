@@ -487,7 +487,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             textBox16.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.20000000298023224D);
             textBox16.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             textBox16.StyleName = "";
-            textBox16.Value = "=Parameters.rptTauxRemise";
+            textBox16.Value = "=Parameters.rptTauxRemise.Value";
             // 
             // textBox17
             // 

@@ -155,22 +155,22 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             // textBox2
             // 
             this.textBox2.Name = "textBox2";
-            this.textBox2.Value = "=Parameters.EdiLibelleReport";
+            this.textBox2.Value = "=Parameters.EdiLibelleReport.Value";
             // 
             // textBox3
             // 
             this.textBox3.Name = "textBox3";
-            this.textBox3.Value = "=Parameters.rptCodeCommande";
+            this.textBox3.Value = "=Parameters.rptCodeCommande.Value";
             // 
             // textBox4
             // 
             this.textBox4.Name = "textBox4";
-            this.textBox4.Value = "=Parameters.rptDateCommande";
+            this.textBox4.Value = "=Parameters.rptDateCommande.Value";
             // 
             // textBox5
             // 
             this.textBox5.Name = "textBox5";
-            this.textBox5.Value = "=Parameters.rptLivraisonCommande";
+            this.textBox5.Value = "=Parameters.rptLivraisonCommande.Value";
             // 
             // textBox7
             // 
@@ -180,7 +180,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             // textBox30
             // 
             this.textBox30.Name = "textBox30";
-            this.textBox30.Value = "=Parameters.CodeClient";
+            this.textBox30.Value = "=Parameters.CodeClient.Value";
             // 
             // textBox8
             // 

@@ -977,7 +977,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.txtCommandeCartouche.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Point(3D);
             this.txtCommandeCartouche.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.txtCommandeCartouche.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.txtCommandeCartouche.Value = "=Parameters.EdiLibelleReport.Value + \" N°\" +\" \" + Parameters.rptCodeCommande";
+            this.txtCommandeCartouche.Value = "=Parameters.EdiLibelleReport.Value + \" N°\" +\" \" + Parameters.rptCodeCommande.Value";
             // 
             // pnlCartouche
             // 
@@ -1019,7 +1019,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.txtCdeDate.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.txtCdeDate.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.txtCdeDate.StyleName = "";
-            this.txtCdeDate.Value = "=Parameters.rptDateCommande";
+            this.txtCdeDate.Value = "=Parameters.rptDateCommande.Value";
             // 
             // txtCodeClient
             // 

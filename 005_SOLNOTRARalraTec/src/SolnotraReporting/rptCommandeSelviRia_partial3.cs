@@ -410,7 +410,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox62.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.textBox62.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.textBox62.StyleName = "";
-            this.textBox62.Value = "=Parameters.rptDateCommande";
+            this.textBox62.Value = "=Parameters.rptDateCommande.Value";
             // 
             // textBox42
             // 
@@ -459,7 +459,7 @@ namespace SOLNOTRA.RalraTec.SolnotraReporting
             this.textBox124.Style.Padding.Left = Telerik.Reporting.Drawing.Unit.Cm(0.20000000298023224D);
             this.textBox124.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
             this.textBox124.StyleName = "";
-            this.textBox124.Value = "=Parameters.CodeClient";
+            this.textBox124.Value = "=Parameters.CodeClient.Value";
             // 
             // textBox125
             // 
