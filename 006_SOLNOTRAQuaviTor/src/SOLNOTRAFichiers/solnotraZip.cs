@@ -136,8 +136,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers
                         Directory.CreateDirectory(Path.GetDirectoryName(cheminEntree));
                         fs = new FileStream(cheminEntree, FileMode.Create, FileAccess.Write);
                         int size;
-                        byte[] buffer = new byte[4096];
-                        while ((size = zipIn.Read(buffer, 0, 4096)) > 0)
+                        byte[] buffer = new byte[TAILLE_TAMPON];
+                        while ((size = zipIn.Read(buffer, 0, TAILLE_TAMPON)) > 0)
                         {
                             fs.Write(buffer, 0, size);
                         }
