@@ -47,7 +47,7 @@ namespace SOLNOTRA.PelsaTo
                     strSql = "select * from PAR_SEQUENCE ";
                     // The counter row is keyed by machine and table together, so each workstation
                     // keeps its own count per table.
-                    strSql = strSql + "where ID_MACHINE = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + " and ";
+                    strSql = strSql + "where ID_MACHINE = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + " and ";
                     strSql = strSql + "      SEQ_TABLE = " + QuaviTor.SOLNOTRAFormat.solnotraChaine.FormatDb(table, false);
 
                     cnn.Open();
@@ -110,26 +110,26 @@ namespace SOLNOTRA.PelsaTo
                         // An existing row is updated with code "M"; a new row is inserted with
                         // code "C".
                         strSql = "update PAR_SEQUENCE ";
-                        strSql = strSql + "set SEQ_COMPTEUR = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(iValSeq, true).ToString() + ", ";
-                        strSql = strSql + "    DATE_MOV = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true).ToString() + ", ";
-                        strSql = strSql + "    SITE_MOV = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + ", ";
-                        strSql = strSql + "    DATE_INTEGRATION = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true).ToString() + ", ";
+                        strSql = strSql + "set SEQ_COMPTEUR = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(iValSeq, true) + ", ";
+                        strSql = strSql + "    DATE_MOV = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true) + ", ";
+                        strSql = strSql + "    SITE_MOV = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + ", ";
+                        strSql = strSql + "    DATE_INTEGRATION = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true) + ", ";
                         strSql = strSql + "    CODE_MOV = " + QuaviTor.SOLNOTRAFormat.solnotraChaine.FormatDb("M", true) + " ";
-                        strSql = strSql + "where ID_MACHINE = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + " and ";
+                        strSql = strSql + "where ID_MACHINE = " + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + " and ";
                         strSql = strSql + "      SEQ_TABLE = " + QuaviTor.SOLNOTRAFormat.solnotraChaine.FormatDb(table, true) + "";
                     }
                     else
                     {
                         strSql = "insert into PAR_SEQUENCE (ID_MACHINE, SEQ_TABLE, SEQ_COMPTEUR, DATE_CREATION, SITE_CREATION, DATE_MOV, SITE_MOV, DATE_INTEGRATION, CODE_MOV) ";
                         strSql = strSql + "values(";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + ", ";
                         strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraChaine.FormatDb(table, true) + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(iValSeq, true).ToString() + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true).ToString() + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true).ToString() + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true).ToString() + ", ";
-                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true).ToString() + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(iValSeq, true) + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true) + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true) + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(idMachine, true) + ", ";
+                        strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraNum.FormatDb(GetDateMov(), true) + ", ";
                         strSql = strSql + QuaviTor.SOLNOTRAFormat.solnotraChaine.FormatDb("C", true);
                         strSql = strSql + ")";
                     }

@@ -84,8 +84,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
                     return null;
                 }
                 else {
-                    decimal lDec = 0;
-                    return lDec;
+                    return 0;
                 }
             }
 
@@ -109,8 +108,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
                     return null;
                 }
                 else {
-                    decimal lDec = 0;
-                    return lDec;
+                    return 0;
                 }
             }
 

@@ -15,8 +15,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
                     return null;
                 }
                 else {
-                    decimal lDecVal = 0;
-                    return lDecVal;
+                    return 0;
                 }
             }
             try {
@@ -28,8 +27,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
                     return decimal.Parse(o.ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                 }
                 else {
-                    decimal lDecVal = 0;
-                    return lDecVal;
+                    return 0;
                 }
             }
             catch (Exception ex) {
