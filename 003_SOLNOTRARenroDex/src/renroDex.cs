@@ -289,7 +289,7 @@ namespace SOLNOTRA.RenroDex
         }
         #endregion
 
-        #region CompararItemPK
+        #region ComparerItemPK
         /// <summary>
         /// Returns the sign of the first key that differs, in the order given in listPK. Key values
         /// must implement IComparable or the cast throws.

@@ -186,9 +186,9 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             }
 
             // Liste dans le dossier demandé
-            var lListeFichiers = new DirectoryInfo(_dossier);
+            var lDossierInfo = new DirectoryInfo(_dossier);
             // Only names, not full paths, sorted by name; subfolders are not searched.
-            var lstNomsFichiers = lListeFichiers.GetFiles(masque)
+            var lstNomsFichiers = lDossierInfo.GetFiles(masque)
                                          .OrderBy(myQuery => myQuery.Name)
                                          .Select(myQuery => myQuery.Name)
                                          .ToList();
@@ -217,8 +217,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             }
 
             // Count + Liste dans le dossier demandé
-            var lstDirectoryInfo = new DirectoryInfo(dossier);
-            var lIntNbFichiersTotal = lstDirectoryInfo.GetFiles(masqueFichiers).Select(myQuery2 => myQuery2.Name).Count();
+            var lDossierInfo = new DirectoryInfo(dossier);
+            var lIntNbFichiersTotal = lDossierInfo.GetFiles(masqueFichiers).Select(myQuery2 => myQuery2.Name).Count();
             // Count above the threshold; zero or negative means there is nothing to delete.
             var lIntNbFichiersASupprimer = (lIntNbFichiersTotal - nbFichiersConserves);
 
@@ -227,7 +227,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             {
                 // Oldest files by last write time are deleted first, so the most recent
                 // nbFichiersConserves files stay.
-                var lStrListeFichiersAPurger = lstDirectoryInfo.GetFiles(masqueFichiers)
+                var lStrListeFichiersAPurger = lDossierInfo.GetFiles(masqueFichiers)
                                                                 .OrderBy(myQuery => myQuery.LastWriteTime)
                                                                 .Select(myQuery => myQuery.FullName)
                                                                 .Take(lIntNbFichiersASupprimer).ToList();

@@ -93,11 +93,11 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers
         {
             byte[] buffer = new byte[TAILLE_TAMPON];
 
-            FileStream fsOut = File.OpenRead(nomFichierSource);
+            FileStream fsSource = File.OpenRead(nomFichierSource);
 
-            GZipStream decStream = new GZipStream(fsOut, CompressionMode.Decompress, false);
+            GZipStream decStream = new GZipStream(fsSource, CompressionMode.Decompress, false);
 
-            FileStream fsIn = new FileStream(nomFichierCible, FileMode.Create);
+            FileStream fsCible = new FileStream(nomFichierCible, FileMode.Create);
 
             while (true)
             {
@@ -106,12 +106,12 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers
                 if (sizeRead < 1)
                     break;
 
-                fsIn.Write(buffer, 0, sizeRead);
+                fsCible.Write(buffer, 0, sizeRead);
             }
 
             decStream.Close();
-            fsIn.Close();
-            fsOut.Close();
+            fsCible.Close();
+            fsSource.Close();
         }
 
         public static void SharpZipLibDecompresser(string nomFichierSource, string repertoireCible)
