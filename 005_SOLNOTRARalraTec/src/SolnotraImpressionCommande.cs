@@ -34,38 +34,38 @@ namespace SOLNOTRA.RalraTec
         private bool _imprimerCommande(int idCommande, int idDomaineEdition, ref Exception ex, string filtreDelaiYYYYMM = "")
         {
             // Impression
-            SolnotraImpressionCommandeFusion abp = new SolnotraImpressionCommandeFusion();
-            abp.ChaineConnexionDb = ChaineConnexionDb;
+            SolnotraImpressionCommandeFusion impressionFusion = new SolnotraImpressionCommandeFusion();
+            impressionFusion.ChaineConnexionDb = ChaineConnexionDb;
 
             #region Reprise des attributs
 
             // The fusion engine takes ids as strings, so each int is turned into text here; a zero
             // id goes through as "0", not as an empty value.
-            abp.IdMachine = IdMachine.ToString();
-            abp.IdProfilUtilisateur = IdProfilUtilisateur.ToString();
-            abp.DossierCible = DossierCible;
-            abp.FichierCible = FichierCible;
-            abp.RepertoireVignette = RepertoireVignette;
-            abp.RepertoireImagesClient = RepertoireImagesClient;
-            abp.RepertoireCgvClient = RepertoireCgvClient;
-            abp.RepertoireSignatures = RepertoireSignatures;
-            abp.IdLangueData = IdLangueData.ToString();
-            abp.IdLangueLibelle = IdLangueLibelle.ToString();
-            abp.IdLangueGrilleTaille = IdLangueGrilleTaille.ToString();
-            abp.AfficherVignettes = AfficherVignettes;
-            abp.AfficherLigneAZero = AfficherLigneAZero;
-            abp.AfficherTailleSansAutorisation = AfficherTailleSansAutorisation;
-            abp.AfficherZoneSignature = AfficherZoneSignature;
-            abp.AfficherZoneCommentaire = AfficherZoneCommentaire;
-            abp.PiedPageInfo1 = PiedPageInfo1;
-            abp.PiedPageInfo2 = PiedPageInfo2;
+            impressionFusion.IdMachine = IdMachine.ToString();
+            impressionFusion.IdProfilUtilisateur = IdProfilUtilisateur.ToString();
+            impressionFusion.DossierCible = DossierCible;
+            impressionFusion.FichierCible = FichierCible;
+            impressionFusion.RepertoireVignette = RepertoireVignette;
+            impressionFusion.RepertoireImagesClient = RepertoireImagesClient;
+            impressionFusion.RepertoireCgvClient = RepertoireCgvClient;
+            impressionFusion.RepertoireSignatures = RepertoireSignatures;
+            impressionFusion.IdLangueData = IdLangueData.ToString();
+            impressionFusion.IdLangueLibelle = IdLangueLibelle.ToString();
+            impressionFusion.IdLangueGrilleTaille = IdLangueGrilleTaille.ToString();
+            impressionFusion.AfficherVignettes = AfficherVignettes;
+            impressionFusion.AfficherLigneAZero = AfficherLigneAZero;
+            impressionFusion.AfficherTailleSansAutorisation = AfficherTailleSansAutorisation;
+            impressionFusion.AfficherZoneSignature = AfficherZoneSignature;
+            impressionFusion.AfficherZoneCommentaire = AfficherZoneCommentaire;
+            impressionFusion.PiedPageInfo1 = PiedPageInfo1;
+            impressionFusion.PiedPageInfo2 = PiedPageInfo2;
 
             #endregion
 
             // Returns the fusion engine's own result, and ex gets whatever it sets; this class
             // adds no handling of its own. AppCible.SW is always passed, so every call through
             // this class prints for that target.
-            return abp.ImprimerCommande(AppCible.SW, idCommande.ToString(), idDomaineEdition.ToString(), ref ex, filtreDelaiYYYYMM); ;
+            return impressionFusion.ImprimerCommande(AppCible.SW, idCommande.ToString(), idDomaineEdition.ToString(), ref ex, filtreDelaiYYYYMM); ;
         }
 
         /// <summary>

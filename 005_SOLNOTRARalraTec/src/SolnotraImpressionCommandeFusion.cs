@@ -503,13 +503,13 @@ namespace SOLNOTRA.RalraTec
 
                 // The three C2B variants share one report class. Their differences are carried
                 // only by the AfficherLogo and AfficherPvc parameters set further down.
-                string ediCrystal = ediNom;
-                switch (ediCrystal)
+                string nomClasseReport = ediNom;
+                switch (nomClasseReport)
                 {
                     case "CommandeC2BNoLogo":
                     case "CommandeC2BNoPvc":
                     case "CommandeC2BNoLogoNoPvc":
-                        ediCrystal = "CommandeC2B";
+                        nomClasseReport = "CommandeC2B";
                         break;
                 }
 
@@ -519,7 +519,7 @@ namespace SOLNOTRA.RalraTec
                 // The report class is found by name in the RalraTec assembly. If no such type
                 // exists, GetType returns null, and CreateInstance throws ArgumentNullException,
                 // which ends in the catch below with a false result.
-                rpt = (Telerik.Reporting.Report)System.Activator.CreateInstance(System.Reflection.Assembly.Load("RalraTec").GetType("SOLNOTRA.RalraTec.SolnotraReporting." + ediCrystal));
+                rpt = (Telerik.Reporting.Report)System.Activator.CreateInstance(System.Reflection.Assembly.Load("RalraTec").GetType("SOLNOTRA.RalraTec.SolnotraReporting." + nomClasseReport));
                 if (rpt != null)
                 {
                     // Parameters communs
