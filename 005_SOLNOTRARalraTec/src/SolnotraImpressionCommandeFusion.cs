@@ -515,11 +515,10 @@ namespace SOLNOTRA.RalraTec
 
 
                 //Telerik
-                Telerik.Reporting.Report rpt = new Telerik.Reporting.Report();
                 // The report class is found by name in the RalraTec assembly. If no such type
                 // exists, GetType returns null, and CreateInstance throws ArgumentNullException,
                 // which ends in the catch below with a false result.
-                rpt = (Telerik.Reporting.Report)System.Activator.CreateInstance(System.Reflection.Assembly.Load("RalraTec").GetType("SOLNOTRA.RalraTec.SolnotraReporting." + nomClasseReport));
+                Telerik.Reporting.Report rpt = (Telerik.Reporting.Report)System.Activator.CreateInstance(System.Reflection.Assembly.Load("RalraTec").GetType("SOLNOTRA.RalraTec.SolnotraReporting." + nomClasseReport));
                 if (rpt != null)
                 {
                     // Parameters communs
@@ -537,9 +536,9 @@ namespace SOLNOTRA.RalraTec
                     // its own default for that parameter.
                     string fichierSignature = _repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg";
 
-                    if(File.Exists(_repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg"))
+                    if(File.Exists(fichierSignature))
                     {
-                        rpt.ReportParameters["Signature"].Value = _repertoireSignatures + Path.DirectorySeparatorChar + idCommande.ToString() + ".jpg";
+                        rpt.ReportParameters["Signature"].Value = fichierSignature;
                     }
 
                     rpt.ReportParameters["AfficherVignette"].Value = _afficherVignettes;
@@ -595,8 +594,7 @@ namespace SOLNOTRA.RalraTec
                             // The title is built as "<Commande de> <order type> <season>", with
                             // the first part translated. For example: "Commande de" + " " +
                             // "Réassort" + " " + "Été".
-                            string typeCommande = "";
-                            typeCommande = WorkClass.Traduction.GetTraduction("Commande de", false);
+                            string typeCommande = WorkClass.Traduction.GetTraduction("Commande de", false);
 
                             rpt.ReportParameters["rptTypeCommande"].Value = "";
                             typeCommande = typeCommande + " " + cls.Commande.TypeCommandeLibelle;

@@ -237,7 +237,7 @@ namespace SOLNOTRA.RalraTec.Binding {
         /// </summary>
         public string QuantiteTotaleFormatee {
             get {
-                if (Convert.ToBoolean(this._isColis)) {
+                if (this._isColis) {
                     if (_colisTypeSaisie.Equals("PIECE")) {
                         // With "0.#", the pack count is rounded to one decimal. For example, 25
                         // pieces in packs of 6 shows "4.2 / 25".
@@ -256,7 +256,7 @@ namespace SOLNOTRA.RalraTec.Binding {
         /// </summary>
         public string QuantiteTotalePieceFormatee {
             get {
-                if (Convert.ToBoolean(this._isColis)) {
+                if (this._isColis) {
                     if (_colisTypeSaisie.Equals("PIECE")) {
                         return _quantiteTotale.Value.ToString("0.#");
                     } else {
@@ -274,7 +274,7 @@ namespace SOLNOTRA.RalraTec.Binding {
         /// </summary>
         public decimal QuantiteTotalePiece {
             get {
-                if (Convert.ToBoolean(this._isColis)) {
+                if (this._isColis) {
                     if (_colisTypeSaisie.Equals("PIECE")) {
                         return _quantiteTotale.Value;
                     } else {

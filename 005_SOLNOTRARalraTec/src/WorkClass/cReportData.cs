@@ -295,7 +295,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                 if ( solnotraChaine.Format(row["VIS_VIGNETTE"], true).Trim().Equals("") )
                     itemArticle.VisVignette = "";
                 else 
-                    itemArticle.VisVignette = System.IO.Path.Combine(_pathVignette ?? "", solnotraChaine.Format(row["VIS_VIGNETTE"], true).ToString());
+                    itemArticle.VisVignette = System.IO.Path.Combine(_pathVignette ?? "", solnotraChaine.Format(row["VIS_VIGNETTE"], true));
 
                 _listeArticleCatalogue.Add(itemArticle);
             }
@@ -806,7 +806,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
 
 
                 // Si Article est un colis, ajouter les details des articles du colis en tant que taille
-                if (Convert.ToBoolean(itemArticle.IsColis))
+                if (itemArticle.IsColis)
                 {
 
                     // Ajouter les details des articles
@@ -1035,7 +1035,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
                             // A delay that cannot be parsed leaves the date empty instead of
                             // failing the line.
                             if (DateTime.TryParse(dr["DET_DATE_DELAI"].ToString(), out dx))
-                                item.DetDateDelai = Convert.ToDateTime(dx).Date;
+                                item.DetDateDelai = dx.Date;
 
                             item.DetQuantite = solnotraNum.Format(dr["DET_QUANTITE"], true);
                             item.DetPn = solnotraNum.Format(dr["DET_PN"], true);
@@ -1082,8 +1082,7 @@ namespace SOLNOTRA.RalraTec.WorkClass
             {
                 // The header rate is a percentage, so 10 becomes 0.10 and the factor becomes 0.90.
                 decimal? dPctrep = Commande.TauxRemise / _repMultDecimal;
-                decimal? dMTrep = _repDecimal - dPctrep;
-                dRemise = dMTrep;
+                dRemise = _repDecimal - dPctrep;
             }
 
             // Net total = (line total − sample discount) × discount factor + taxes. Example: 1000
@@ -1199,8 +1198,8 @@ namespace SOLNOTRA.RalraTec.WorkClass
                     listeDates.Add(sDelai);
             }
 
-            // Keys are yyyyMM or yyyyMMdd strings, so ordinal sorting gives chronological order.
-            listeDates = listeDates.OrderBy(o => o.ToString()).ToList();
+            // Keys are yyyyMM or yyyyMMdd strings, so sorting them as text gives chronological order.
+            listeDates = listeDates.OrderBy(o => o).ToList();
 
             DateTime? dtLib = null;
             decimal? qte;
