@@ -323,7 +323,7 @@ namespace SqlServerStandIn
             DateTime d;
             if (DateTime.TryParseExact(s.Trim(), FormatsDate, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
                 || DateTime.TryParse(s, CultureInfo.GetCultureInfo("fr-FR"), DateTimeStyles.None, out d))
-                return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+                return d.ToString(FormatDate, Inv);
             return s;
         }
 

@@ -274,14 +274,14 @@ namespace SqlServerStandIn
                     {
                         var b = new byte[8];
                         Array.Copy(o, o.Length - 3, b, 0, 3);
-                        long jours = BitConverter.ToInt64(b) * TimeSpan.TicksPerDay;
+                        long ticks = BitConverter.ToInt64(b) * TimeSpan.TicksPerDay;
                         if (code == 0x2A)
                         {
                             b = new byte[8];
                             Array.Copy(o, b, o.Length - 3);
-                            jours += BitConverter.ToInt64(b) * (long)Math.Pow(10, 7 - echelle);
+                            ticks += BitConverter.ToInt64(b) * (long)Math.Pow(10, 7 - echelle);
                         }
-                        v = new DateTime(jours);
+                        v = new DateTime(ticks);
                     }
                     break;
                 case 0xE7: case 0xEF: case 0x63:

@@ -143,8 +143,7 @@ namespace Telerik.Reporting.Processing
                 .FirstOrDefault(x => string.Equals(x.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)
                     && x.GetParameters().Length >= args.Count && x.GetParameters().Skip(args.Count).All(p => p.IsOptional));
             if (mi == null) return false;
-            ParameterInfo[] ps = mi.GetParameters();
-            object[] valeursArgs = ps.Select((p, i) => i < args.Count ? Convertir(args[i], p.ParameterType) : p.DefaultValue).ToArray();
+            object[] valeursArgs = mi.GetParameters().Select((p, i) => i < args.Count ? Convertir(args[i], p.ParameterType) : p.DefaultValue).ToArray();
             try { valeur = mi.Invoke(null, valeursArgs); }
             catch (TargetInvocationException ex) { throw ex.InnerException; }
             return true;
