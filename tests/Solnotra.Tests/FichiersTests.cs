@@ -10,7 +10,7 @@ namespace Solnotra.Tests
 {
     public class FichiersTests
     {
-        private static string _dossier(params string[] fichiers)
+        private static string CreerDossier(params string[] fichiers)
         {
             string dossier = Directory.CreateTempSubdirectory("solnotra").FullName;
             for (int i = 0; i < fichiers.Length; i++)
@@ -26,7 +26,7 @@ namespace Solnotra.Tests
         [Fact]
         public void Dossier_ListeEtTaille()
         {
-            var dossier = new solnotraDossier(_dossier("b.log", "a.log", "c.txt", Path.Combine("sous", "d.log")));
+            var dossier = new solnotraDossier(CreerDossier("b.log", "a.log", "c.txt", Path.Combine("sous", "d.log")));
 
             Assert.Equal(new[] { "a.log", "b.log", "c.txt" }, dossier.GetListFichiers());
             Assert.Equal(new[] { "a.log", "b.log" }, dossier.GetListFichiers("*.log"));
@@ -36,7 +36,7 @@ namespace Solnotra.Tests
         [Fact]
         public void Dossier_PurgeGardeLesPlusRecentsDeChaqueDossier()
         {
-            string racine = _dossier("1.log", "2.log", "3.log", "garde.txt", Path.Combine("sous", "4.log"), Path.Combine("sous", "5.log"));
+            string racine = CreerDossier("1.log", "2.log", "3.log", "garde.txt", Path.Combine("sous", "4.log"), Path.Combine("sous", "5.log"));
 
             new solnotraDossier(racine).Purger("*.log", 1, true);
 
@@ -47,7 +47,7 @@ namespace Solnotra.Tests
         [Fact]
         public void Dossier_SauvegardeCopieOuCompresseAvecJournal()
         {
-            string source = _dossier("a.log", "b.log", "c.txt");
+            string source = CreerDossier("a.log", "b.log", "c.txt");
             string cible = Directory.CreateTempSubdirectory("solnotra").FullName;
             var log = new solnotraLog(Path.Combine(cible, "sauvegarde.log"));
             var dossier = new solnotraDossier(source);
@@ -91,7 +91,7 @@ namespace Solnotra.Tests
         [Fact]
         public void Zip_GzipEtSharpZipLibAllerRetour()
         {
-            string dossier = _dossier("data.txt");
+            string dossier = CreerDossier("data.txt");
             string source = Path.Combine(dossier, "data.txt");
 
             solnotraZip.Compresser(source, source + ".gz");
