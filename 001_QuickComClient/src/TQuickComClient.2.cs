@@ -119,7 +119,7 @@ namespace QuickComClient
                     clsFichier.IsRepertoire = false;
                     if (clsFichier.IsInfoFichierAInserer(strFiltre)) this.oArFichiersLocal.Add(clsFichier);
                 }
-                this.oArFichiersLocal.Sort(new clsListInfoFichierCompare());
+                this.oArFichiersLocal.Sort(new clsListInfoFichierTriParDate());
                 if (this.blnModeTrace && this.OnAffichageEvent != null)
                 {
                     string strTrace = "## Fonction PreparerTransfert - Liste locale: " + this.oArFichiersLocal.Count.ToString() + " - Trace 4 ## ";
@@ -183,7 +183,7 @@ namespace QuickComClient
                     }
                     return true;
                 }
-                if (this.ftpModeTransfert != TFTPModeTransfert.ftpSynchronisation && !this.blnIsEcrasementFichier && this.IsFichierDansRepertoire(clsFichier, this.oArFichiersDistant) != -1)
+                if (this.ftpModeTransfert != TFTPModeTransfert.ftpSynchronisation && !this.blnIsEcrasementFichier && this.IndexFichierDansRepertoire(clsFichier, this.oArFichiersDistant) != -1)
                 {
                     if (this.blnModeTrace && this.OnAffichageEvent != null)
                     {
@@ -255,7 +255,7 @@ namespace QuickComClient
                     }
                     return true;
                 }
-                if (this.ftpModeTransfert != TFTPModeTransfert.ftpSynchronisation && !this.blnIsEcrasementFichier && this.IsFichierDansRepertoire(clsFichier, this.oArFichiersLocal) != -1)
+                if (this.ftpModeTransfert != TFTPModeTransfert.ftpSynchronisation && !this.blnIsEcrasementFichier && this.IndexFichierDansRepertoire(clsFichier, this.oArFichiersLocal) != -1)
                 {
                     if (this.blnModeTrace && this.OnAffichageEvent != null)
                     {
@@ -407,7 +407,7 @@ namespace QuickComClient
                         blnSynchronisation = true;
                         foreach (clsInfoFichier clsFichierLocal in this.oArFichiersLocal)
                         {
-                            int intIndex = this.IsFichierDansRepertoire(clsFichierLocal, this.oArFichiersDistant);
+                            int intIndex = this.IndexFichierDansRepertoire(clsFichierLocal, this.oArFichiersDistant);
                             bool blnAEnvoyer;
                             if (intIndex == -1)
                                 blnAEnvoyer = ModeSynchronisation != TFTPModeSynchronisation.ftpsyncServeurVersClient;
@@ -428,7 +428,7 @@ namespace QuickComClient
                         if (blnSynchronisation)
                             foreach (clsInfoFichier clsFichierDistant in this.oArFichiersDistant)
                             {
-                                int intIndex = this.IsFichierDansRepertoire(clsFichierDistant, this.oArFichiersLocal);
+                                int intIndex = this.IndexFichierDansRepertoire(clsFichierDistant, this.oArFichiersLocal);
                                 bool blnATelecharger;
                                 if (intIndex == -1)
                                     blnATelecharger = ModeSynchronisation != TFTPModeSynchronisation.ftpsyncClientVersServeur;

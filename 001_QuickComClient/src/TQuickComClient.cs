@@ -27,7 +27,7 @@ namespace QuickComClient
         }
 
         [OptionText()]
-        private class clsListInfoFichierCompare : IComparer
+        private class clsListInfoFichierTriParDate : IComparer
         {
             public int Compare(object x, object y)
             {
@@ -709,7 +709,7 @@ namespace QuickComClient
         /// (case-insensitive in the late-bound compare), or -1 if none. Any exception returns 0,
         /// which looks the same as a match at the first entry.
         /// </summary>
-        private int IsFichierDansRepertoire(clsInfoFichier clsFichierARechercher, ArrayList oarListeFichier)
+        private int IndexFichierDansRepertoire(clsInfoFichier clsFichierARechercher, ArrayList oarListeFichier)
         {
             try
             {
@@ -1191,10 +1191,7 @@ namespace QuickComClient
 
         private long RetournerTailleFichier(string strfichier)
         {
-            FileInfo fiLocal = new FileInfo(strfichier);
-            long lngTaille = fiLocal.Length;
-            fiLocal = null;
-            return lngTaille;
+            return new FileInfo(strfichier).Length;
         }
 
         /// <summary>
@@ -1258,10 +1255,9 @@ namespace QuickComClient
                 string strTrace = "## Fonction AnalyserFichierDIR - Trace 3 ## ";
                 this.OnAffichageEvent(ref strTrace);
             }
-            clsListInfoFichierCompare clsListInfoFichierCompare = new clsListInfoFichierCompare();
             // The list is sorted by modification date, oldest first, so transfers run in that
             // order.
-            this.oArFichiersDistant.Sort(clsListInfoFichierCompare);
+            this.oArFichiersDistant.Sort(new clsListInfoFichierTriParDate());
             if (this.blnModeTrace && this.OnAffichageEvent != null)
             {
                 string strTrace = "## Fonction AnalyserFichierDIR Fin - Trace 4 ## ";
@@ -1296,7 +1292,7 @@ namespace QuickComClient
                 // leaves "5".
                 strDateString = strDateString.Replace("  ", " ");
                 string strMonth = Strings.LCase(Strings.Left(strDateString, 3));
-                string strReponse = Strings.RTrim(Strings.Mid(strDateString, 5, 2));
+                string strJour = Strings.RTrim(Strings.Mid(strDateString, 5, 2));
                 string strTemp = Strings.LTrim(Strings.Right(strDateString, 5));
                 string strTime;
                 if (Strings.InStr(1, strTemp, ":", CompareMethod.Text) > 0)
@@ -1335,7 +1331,7 @@ namespace QuickComClient
                     strNumMois = "12";
                 // Built as day/month/year time to match the fr-FR parse. "Mar 5 14:30" in the
                 // current year turns into "5/03/<year> 14:30".
-                string strDate = strReponse + "/" + strNumMois + "/" + strTemp + " " + strTime;
+                string strDate = strJour + "/" + strNumMois + "/" + strTemp + " " + strTime;
                 result = this.ConvertirVersDateTime(strDate);
             }
             catch (Exception)
@@ -1358,7 +1354,7 @@ namespace QuickComClient
             {
                 strDateString = strDateString.Replace("  ", " ");
                 string strMonth = Strings.LCase(Strings.Left(strDateString, 2));
-                string strReponse = Strings.RTrim(Strings.Mid(strDateString, 4, 2));
+                string strJour = Strings.RTrim(Strings.Mid(strDateString, 4, 2));
                 string strAnnee = Strings.RTrim(Strings.Mid(strDateString, 7, 2));
                 string strHeure = Strings.RTrim(Strings.Mid(strDateString, 10, 2));
                 string strMinute = Strings.RTrim(Strings.Mid(strDateString, 13, 2));
@@ -1368,7 +1364,7 @@ namespace QuickComClient
                 string strTime = strHeure + ":" + strMinute;
                 // The two-digit year is passed as it stands, so the fr-FR parser decides the
                 // century. "03-07-21 02:30PM" becomes "07/03/21 14:30".
-                string strDate = strReponse + "/" + strMonth + "/" + strAnnee + " " + strTime;
+                string strDate = strJour + "/" + strMonth + "/" + strAnnee + " " + strTime;
                 result = this.ConvertirVersDateTime(strDate);
             }
             catch (Exception)

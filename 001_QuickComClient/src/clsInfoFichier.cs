@@ -184,13 +184,10 @@ namespace QuickComClient
         /// </summary>
         private bool IsNomOuExtensionFichierIdentique(string strChaineInitial, string strMasque)
         {
-            bool boolIsCorrespondance = false;
-
             //est-ce une correspondance exacte ?
             if ((strMasque ?? "") == "*" | (strMasque.ToUpper() ?? "") == (strChaineInitial.ToUpper() ?? ""))
             {
-                boolIsCorrespondance = true;
-                return boolIsCorrespondance;
+                return true;
             }
 
 
@@ -199,18 +196,16 @@ namespace QuickComClient
             {
                 // A mask of "*" alone has already returned above, so the remaining text here is
                 // never empty.
-                boolIsCorrespondance = !(strChaineInitial.IndexOf(strMasque.Substring(1)) == -1);
-                return boolIsCorrespondance;
+                return !(strChaineInitial.IndexOf(strMasque.Substring(1)) == -1);
             }
 
             //Est-ce "tototot" au lieu de "t*" ?
             if ((strMasque.Substring(strMasque.Length - 1) ?? "") == "*")
             {
-                boolIsCorrespondance = !(strChaineInitial.IndexOf(strMasque.Substring(0, strMasque.Length - 1)) == -1);
-                return boolIsCorrespondance;
+                return !(strChaineInitial.IndexOf(strMasque.Substring(0, strMasque.Length - 1)) == -1);
             }
 
-            return boolIsCorrespondance;
+            return false;
         }
 
 
