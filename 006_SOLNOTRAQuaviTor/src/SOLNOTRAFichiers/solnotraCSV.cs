@@ -102,7 +102,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
                 // must be characters with no regex meaning inside a character class.
                 var nextRow = new Regex(
             string.Format(@"
-                    # Parse CVS line. Capture next value in named group: 'val'
+                    # Parse CSV line. Capture next value in named group: 'val'
                     (?<=^|{0})\s*             # Start of line or after a separator, then ignore leading whitespace.
                     (?:                      # Group of value alternatives.
                       {1}                     # Either a double quoted string,
