@@ -8,7 +8,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
     /// </summary>
     public static class solnotraDate {
 
-        // string _SolnotraToDateTime(string) : YYYYMMDDHHMMSS --> DD/MM/YYYY HH:MM:SS | renvoi DateTime.Parse().ToString()
+        // string _SolnotraToDateTime(string) : YYYYMMDDHHMMSS --> DD/MM/YYYY HH:MM:SS | renvoi DateTime.ParseExact().ToString()
         private static string _solnotraToDateTime(object o, bool ReturnNullIfObjectIsNull) {
 
             if (o == null) {
@@ -45,7 +45,7 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFormat {
                 throw new Exception("[solnotraDate] SolnotraToDateTime() > Date incorrecte : " + lStringDate + " (" + o.ToString() + "). " + ex2.Message, ex2);
             }
         }
-        // string _SolnotraToDate(string) : YYYYMMDD ou YYYYMMDDHHMMSS --> DD/MM/YYYY  | renvoi DateTime.Parse().ToShortDateString()
+        // string _SolnotraToDate(string) : YYYYMMDD ou YYYYMMDDHHMMSS --> DD/MM/YYYY  | renvoi DateTime.ParseExact().ToShortDateString()
         private static string _solnotraToDate(object o, bool returnNullIfObjectIsNull) {
 
             if (o == null) {
