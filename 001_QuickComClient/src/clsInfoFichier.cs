@@ -178,9 +178,9 @@ namespace QuickComClient
         }
 
         /// <summary>
-        /// Compares one part against one mask. "*" or a case-insensitive equal passes. A leading or
-        /// trailing "*" becomes a case-sensitive substring test, so "*to" passes "toto" and "t*"
-        /// passes "tatou". An empty mask throws on Substring.
+        /// Compares one part against one mask. "*" or a case-insensitive equal passes. A leading
+        /// "*" asks for a case-sensitive ending and a trailing one for a beginning, so "*to" passes
+        /// "toto" and "t*" passes "tatou", but neither passes "atoa". An empty mask throws on Substring.
         /// </summary>
         private bool IsNomOuExtensionFichierIdentique(string strChaineInitial, string strMasque)
         {
@@ -196,13 +196,13 @@ namespace QuickComClient
             {
                 // A mask of "*" alone has already returned above, so the remaining text here is
                 // never empty.
-                return !(strChaineInitial.IndexOf(strMasque.Substring(1)) == -1);
+                return strChaineInitial.EndsWith(strMasque.Substring(1));
             }
 
             //Est-ce "tototot" au lieu de "t*" ?
             if ((strMasque.Substring(strMasque.Length - 1) ?? "") == "*")
             {
-                return !(strChaineInitial.IndexOf(strMasque.Substring(0, strMasque.Length - 1)) == -1);
+                return strChaineInitial.StartsWith(strMasque.Substring(0, strMasque.Length - 1));
             }
 
             return false;

@@ -98,6 +98,12 @@ namespace Ftp.Tests
             Assert.Equal("bbb", Lire(repertoireDistant, "b.txt"));
             Assert.Null(Lire(repertoireDistant, "c.doc"));
             Assert.Equal(new[] { "a.txt", "c.doc" }, Directory.GetFiles(local).Select(Path.GetFileName).OrderBy(n => n));
+
+            // "b*" commence par "b" et "*a" finit par "a" : "ab.txt" ne passe ni l'un ni l'autre.
+            Ecrire(local, "ab.txt", "ab");
+            Assert.True(client.Envoyer(local, distant, "b*.txt"), client.MessageErreur);
+            Assert.True(client.Envoyer(local, distant, "*a.txt"), client.MessageErreur);
+            Assert.Null(Lire(repertoireDistant, "ab.txt"));
         }
 
         [Fact]
