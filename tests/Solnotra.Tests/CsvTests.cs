@@ -19,6 +19,7 @@ namespace Solnotra.Tests
             table.Columns.Add("Note");
             table.Rows.Add("1", "Dupont", "a\tb\r\nc");
             table.Rows.Add("2", "Durand", null);
+            table.Rows.Add("3", "Martin", "dit \"Tintin\"");
             var ecrites = new List<string>();
             solnotraCSV.ColonneSeparateur = new[] { ';' };
             solnotraCSV.ColonneDelimiteur = new[] { '"' };
@@ -37,8 +38,8 @@ namespace Solnotra.Tests
                 solnotraCSV.AfterWriteLine = null;
             }
 
-            Assert.Equal(new[] { "\"1\";\"DUPONT\";\"a b|c\"", "\"2\";\"DURAND\";\"\"" }, File.ReadAllLines(fichier));
-            Assert.Equal(new[] { "CLIENT:1", "CLIENT:2" }, ecrites);
+            Assert.Equal(new[] { "\"1\";\"DUPONT\";\"a b|c\"", "\"2\";\"DURAND\";\"\"", "\"3\";\"MARTIN\";\"dit \"\"Tintin\"\"\"" }, File.ReadAllLines(fichier));
+            Assert.Equal(new[] { "CLIENT:1", "CLIENT:2", "CLIENT:3" }, ecrites);
         }
 
         [Fact]

@@ -171,9 +171,8 @@ namespace SOLNOTRA.QuaviTor.SOLNOTRAFichiers {
             bool lBlnPremier = true;
             foreach (string value in dic.Values) {
                 if (_colonneDelimiteur != null) {
-                    // Values are wrapped in delimiters without escaping, so a delimiter inside a
-                    // value ends the field early for readers.
-                    lStrValeur = new string(_colonneDelimiteur) + value + new string(_colonneDelimiteur);
+                    // A delimiter inside a value is doubled, so readers keep it within the field.
+                    lStrValeur = new string(_colonneDelimiteur) + value.Replace(new string(_colonneDelimiteur), new string(_colonneDelimiteur) + new string(_colonneDelimiteur)) + new string(_colonneDelimiteur);
                 }
                 else
                 {
