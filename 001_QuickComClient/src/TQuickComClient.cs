@@ -1279,8 +1279,8 @@ namespace QuickComClient
 
         /// <summary>
         /// Reads a Unix listing date such as "Mar 5 14:30" or "Mar 5 2019". A time in the last five
-        /// characters means the current year is assumed; a year there means the time is set to
-        /// 00:01.
+        /// characters means the current year is assumed, or the year before for a date more than six
+        /// months ahead; a year there means the time is set to 00:01.
         /// </summary>
         private DateTime AnalyserDate(string strDateString)
         {
@@ -1333,6 +1333,10 @@ namespace QuickComClient
                 // current year turns into "5/03/<year> 14:30".
                 string strDate = strJour + "/" + strNumMois + "/" + strTemp + " " + strTime;
                 result = this.ConvertirVersDateTime(strDate);
+                // A time stands for the year only within six months, so a date that falls more than
+                // six months ahead in the current year is last year's ("Dec 20 10:00" read in January).
+                if (Strings.InStr(1, Strings.Right(strDateString, 5), ":", CompareMethod.Text) > 0 && result > DateTime.Now.AddMonths(6))
+                    result = result.AddYears(-1);
             }
             catch (Exception)
             {
