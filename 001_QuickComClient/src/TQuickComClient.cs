@@ -1362,9 +1362,9 @@ namespace QuickComClient
                 string strAnnee = Strings.RTrim(Strings.Mid(strDateString, 7, 2));
                 string strHeure = Strings.RTrim(Strings.Mid(strDateString, 10, 2));
                 string strMinute = Strings.RTrim(Strings.Mid(strDateString, 13, 2));
-                // Converts PM hours below 12 to 24-hour time, so "02:30PM" becomes 14:30.
-                // "12:xxAM" is left as hour 12.
+                // Converts to 24-hour time, so "02:30PM" becomes 14:30 and "12:30AM" becomes 00:30.
                 if (Operators.CompareString(Strings.RTrim(Strings.Mid(strDateString, 15, 2)), "PM", true) == 0 && Convert.ToInt16(strHeure) < 12) strHeure = checked(Convert.ToInt16(strHeure) + 12).ToString();
+                if (Operators.CompareString(Strings.RTrim(Strings.Mid(strDateString, 15, 2)), "AM", true) == 0 && Convert.ToInt16(strHeure) == 12) strHeure = "00";
                 string strTime = strHeure + ":" + strMinute;
                 // The two-digit year is passed as it stands, so the fr-FR parser decides the
                 // century. "03-07-21 02:30PM" becomes "07/03/21 14:30".
